@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+using System.Linq;
+using MimeLookup;
+
+namespace PathQueries
+{
+  internal class DistinctNodesStep : PathStep
+  {
+    private readonly IEnumerable<TreeNode> _operands;
+
+    public DistinctNodesStep(string name, IEnumerable<TreeNode> operands) : base(name) { _operands = operands; }
+
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    {
+      // Distinct drops repeated operands, so each one is evaluated once. Duplicate results coming
+      // from different operands are still yielded.
+      foreach (var operand in _operands.Distinct()) { foreach (var lineage in PathStep.aer(aer(), operand).aer(depObj, loopParameter))  yield return lineage; }
+    }
+  }
+
+  internal class BoundedAxisStep : PathStep
+  {
+    private readonly TreeNode _other;
+    private readonly bool _inclusive;
+
+    public BoundedAxisStep(string name, TreeNode other, bool inc)
+      : base(name)
+    {
+      _other = other;
+      _inclusive = inc;
+    }
+
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    {
+      var otherXid = _other.xe(loopParameter.tm());
+
+      foreach (var lineage in depObj.rv(loopParameter, 1))
+      {
+        var compared = lineage.uu().CompareTo(otherXid);
+
+        // The walk stops at the first item that compares as exactly 1 against the reference key.
+        // When the bound is exclusive, it also stops at an item equal to that key.
+        if (compared == 1 || (!_inclusive && compared == 0))
+          break;
+
+        // This ends the whole sequence, not just the current item.
+        if (lineage.uq(loopParameter))
+          yield break;
+
+        yield return lineage;
+      }
+    }
+  }
+
+  internal class ExceptSelfStep : PathStep
+  {
+    private readonly TreeNode _other;
+
+    public ExceptSelfStep(string name, TreeNode other) : base(name) { _other = other; }
+
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    {
+      var otherXid = _other.xe(loopParameter.tm());
+
+      return depObj.rv(loopParameter, 1).Where(vessel => vessel.uu().CompareTo(otherXid) != 0);
+    }
+  }
+
+  internal class UnionStep : PathStep
+  {
+    private readonly PathStep _left;
+    private readonly PathStep _right;
+
+    public UnionStep(PathStep lhs, PathStep rhs) : base(null)
+    {
+      _left = lhs;
+      _right = rhs;
+    }
+
+    /// <summary>
+    /// This overload always throws. Callers must use the IRootContext overload.
+    /// </summary>
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter) { throw new System.NotSupportedException(); }
+
+    internal override IEnumerable<NodeItem> Evaluate(IRootContext pInvocation, QueryContext loopParameter)
+    {
+      var lhsLineages = _left.aer(pInvocation, loopParameter);
+      var rhsLineages = _right.aer(pInvocation, loopParameter);
+      // Union yields the left items first and then the right items not already seen, with equality
+      // decided by NodeEqualityComparer.
+      return lhsLineages.Union(rhsLineages, new NodeEqualityComparer());
+    }
+  }
+
+  internal class PrefixAxisStep : PathStep
+  {
+    private readonly TreeNode _other;
+
+    public PrefixAxisStep(string name, TreeNode other) : base(name) { _other = other; }
+
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    {
+      var otherXid = _other.xe(loopParameter.tm());
+      var current = depObj.rv(loopParameter, otherXid, true, 1);
+      var needle = otherXid.xj();
+
+      while (current != null)
+      {
+        if (!current.uu().xj().StartsWith(needle))
+          break;
+
+        // Items failing this check are skipped, but the walk continues past them.
+        if (!current.uv().vn())
+          yield return current;
+
+        // Only the first entry is followed. A null result ends the loop.
+        current = depObj.rv(current.us()[0]);
+      }
+    }
+  }
+}

@@ -1,0 +1,10 @@
+namespace Syvotro.NetRegex.Library.v1
+{
+    using System.Reflection;
+
+    [Obfuscation(Exclude = true)]
+    public enum RegexLibraryExpressionType
+    {
+        Unknown, Match, Replace, Split
+    }
+}

@@ -1,0 +1,232 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Security;
+using System.Text;
+using System.Windows.Forms;
+using ProtoBuf;
+using System.Reflection;
+
+namespace AppUpdater
+{
+    /// <summary>
+    /// Контроллер обновления
+    /// </summary>
+    [Obfuscation ( ApplyToMembers = true, StripAfterObfuscation = true )]
+    public class UpdateChecker
+    {
+        /// <summary>
+        /// Конструктор экземпляра контроллера обновления
+        /// </summary>
+        public UpdateChecker ( String name, String address, Version version, String way, String arguments )
+        {
+            this.installAddress = UiStrings.GetText46 ();
+            this.name = name;
+            this.address = address;
+            this.version = version;
+            this.way = way;
+            this.arguments = arguments;
+        }
+
+        /// <summary>
+        /// Конструктор экземпляра контроллера обновления
+        /// </summary>
+        public UpdateChecker ( String name, String address, Version version, String way, String arguments, String majorAddress ) :
+            this ( name, address, version, way, arguments )
+        {
+            this.installAddress = majorAddress;
+        }
+
+        /// <summary>
+        /// Загружает пакет обновления без обработчика ошибок.
+        /// </summary>
+        /// <returns></returns>
+        public Boolean Download ()
+        {
+            return Download ( ( ErrorHandler )null );
+        }
+
+        /// <summary>
+        /// Загружает пакет обновления и сохраняет его по указанному пути.
+        /// Функция возвращает True, если пакет успешно загружен.
+        /// </summary>
+        /// <param name="errorCallback"></param>
+        /// <returns></returns>
+        public Boolean Download ( ErrorHandler errorCallback )
+        {
+            using ( MemoryStream data = new MemoryStream () )
+            {
+                DateTime tm = DateTime.UtcNow; ;
+                String url = String.Format ( UiStrings.GetText47 (), this.installAddress, this.address, this.version.ToString () );
+
+                try
+                {
+                    HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( url );
+                    webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
+                    webRequest.Credentials = new NetworkCredential ( tm.ToString ( UiStrings.GetText9 () ), tm.ToString ( UiStrings.GetText10 () ) );
+
+                    webRequest.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback ( ( object sndr, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors ) =>
+                        {
+                            return sslPolicyErrors == SslPolicyErrors.None;
+                        } );
+
+                    HttpWebResponse filesStream = ( HttpWebResponse )webRequest.GetResponse ();
+
+                    try
+                    {
+                        using ( Stream httpstream = filesStream.GetResponseStream () )
+                        {
+                            Byte[] buffer = new Byte[ 4096 ];
+
+                            Int32 bytesRead = httpstream.Read ( buffer, 0, buffer.Length );
+
+                            while ( bytesRead > 0 )
+                            {
+                                data.Write ( buffer, 0, bytesRead );
+                                bytesRead = httpstream.Read ( buffer, 0, buffer.Length );
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        filesStream.Close ();
+                    }
+                }
+                catch ( Exception e )
+                {
+                    if ( null != errorCallback ) errorCallback ( e );
+                    return false;
+                }
+
+                UiExtensions.SaveToFile ( data, this.way );
+
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Загружает текстовое описание обновления без обработчика ошибок.
+        /// </summary>
+        public String FetchReleaseNotes ( ReleaseInfo package )
+        {
+            return FetchReleaseNotes ( package, ( ErrorHandler )null );
+        }
+
+        /// <summary>
+        /// Загружает текстовое описание обновления.
+        /// </summary>
+        /// <param name="errorCallback"></param>
+        /// <returns></returns>
+        public String FetchReleaseNotes ( ReleaseInfo package, ErrorHandler errorCallback )
+        {
+            try
+            {
+                DateTime tm = DateTime.UtcNow; ;
+                HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( String.Format ( UiStrings.GetText48 (), this.installAddress, package.Title ) );
+
+                webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
+                webRequest.Credentials = new NetworkCredential ( tm.ToString ( UiStrings.GetText9 () ), tm.ToString ( UiStrings.GetText10 () ) );
+
+                webRequest.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback ( ( object sndr, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors ) =>
+                    {
+                        return sslPolicyErrors == SslPolicyErrors.None;
+                    } );
+
+                HttpWebResponse filesStream = ( HttpWebResponse )webRequest.GetResponse ();
+
+                try
+                {
+                    using ( Stream httpstream = filesStream.GetResponseStream () )
+                    {
+                        return new StreamReader ( httpstream, Encoding.UTF8, true ).ReadToEnd ();
+                    }
+                }
+                finally
+                {
+                    filesStream.Close ();
+                }
+            }
+            catch ( Exception wex )
+            {
+                if ( null != errorCallback ) errorCallback ( wex );
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Возвращает подходящее обновление без обработчика ошибок.
+        /// </summary>
+        public ReleaseInfo FindLatestRelease ()
+        {
+            return FindLatestRelease ( ( ErrorHandler )null );
+        }
+
+        /// <summary>
+        /// Функция возвращает подходящее обновление, если такое есть, иначе null.
+        /// </summary>
+        public ReleaseInfo FindLatestRelease ( ErrorHandler errorCallback )
+        {
+            try
+            {
+                return UpdateManifest.LoadFromFile ( this.way ).Entries.FirstOrDefault ( prd => prd.Name == this.address ).Items.ToArray ()
+                     .Where ( upd => this.version >= upd.ParseMinVersion () && this.version <= upd.ParseMaxVersion () ).ToArray ()
+                     .Where ( upd => upd.ParseVersion () > this.version ).ToArray ()
+                     .FirstOrDefault ();
+            }
+            catch ( Exception pex )
+            {
+                if ( null != errorCallback ) errorCallback ( pex );
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Запускает интерфейс обновления без обработчика ошибок.
+        /// </summary>
+        public DialogResult ShowUpdateDialog ( ReleaseInfo package )
+        {
+            return ShowUpdateDialog ( package, ( ErrorHandler )null );
+        }
+
+        /// <summary>
+        /// Запускает интерфейс обновления.
+        /// </summary>
+        public DialogResult ShowUpdateDialog ( ReleaseInfo package, ErrorHandler errorCallback )
+        {
+            UpdateForm progressForm = new UpdateForm ( this, package );
+
+            try
+            {
+                return progressForm.ShowDialog ();
+            }
+            finally
+            {
+                progressForm.Dispose (); // только Dispose ()
+                GC.Collect ();
+            }
+        }
+
+        /// <summary>
+        /// Гетеры свойств
+        /// </summary>
+        public String ProductId () { return this.installAddress; }
+        public String ProductName () { return this.name; }
+        public String ChannelId () { return this.address; }
+        public Version CurrentVersion () { return this.version; }
+        public String TargetPath () { return this.way; }
+        public String SourceUrl () { return this.arguments; }
+
+        private String installAddress;
+
+        private String name;
+
+        private String address;
+
+        private Version version;
+
+        private String way;
+
+        private String arguments;
+    }
+}

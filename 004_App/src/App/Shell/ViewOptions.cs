@@ -1,0 +1,75 @@
+namespace App.Shell
+{
+    /// <summary>
+    /// View options.
+    /// </summary>
+    public sealed class ViewOptions
+    {
+    /// <summary>
+    /// Each flag is stored as one byte in the settings file, in this field order.
+    /// </summary>
+    private bool autoSave;
+    private bool showHints;
+    private bool wrapText;
+    private bool readOnly;
+    private bool spellCheck;
+    private bool allowTabs;
+
+    /// <summary>
+    /// Constructor.
+    /// </summary>
+    public ViewOptions ()
+    {
+    // Defaults apply to every new SettingsFile, including the default constructor. Only WrapText
+    // and SpellCheck start on.
+    AutoSave (false);
+    ShowHints (false);
+    WrapText (true);
+    ReadOnly (false);
+    SpellCheck (true);
+    AllowTabs (false);
+    }
+
+    /// <summary>
+    /// True if auto-save is enabled.
+    /// </summary>
+    public bool AutoSave () { return autoSave; }
+
+    public void AutoSave (bool p0) { autoSave = p0; }
+
+    /// <summary>
+    /// True if hints are shown.
+    /// </summary>
+    public bool ShowHints () { return showHints; }
+
+    public void ShowHints (bool p0) { showHints = p0; }
+
+    /// <summary>
+    /// True if text is wrapped.
+    /// </summary>
+    public bool WrapText () { return wrapText; }
+
+    public void WrapText (bool p0) { wrapText = p0; }
+
+    /// <summary>
+    /// True if read-only.
+    /// </summary>
+    public bool ReadOnly () { return readOnly; }
+
+    public void ReadOnly (bool p0) { readOnly = p0; }
+
+    /// <summary>
+    /// True if spell checking is enabled.
+    /// </summary>
+    public bool SpellCheck () { return spellCheck; }
+
+    public void SpellCheck (bool p0) { spellCheck = p0; }
+
+    /// <summary>
+    /// True if tabs are allowed.
+    /// </summary>
+    public bool AllowTabs () { return allowTabs; }
+
+    public void AllowTabs (bool p0) { allowTabs = p0; }
+    }
+}

@@ -70,7 +70,7 @@ namespace AppUpdater
             }
             else
             {
-                html = Form.GetUpdateInfo().Checksum;
+                html = Form.GetUpdateInfo().ReleaseNotes;
                 if (Form.GetUpdateInfo().IsPrerelease)
                 {
                     btnCancel.Text = "Exit";

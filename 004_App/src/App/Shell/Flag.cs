@@ -5,9 +5,9 @@ namespace App.Shell
     /// </summary>
     public enum Flag : byte
     {
-        Low = 0,
-        Middle = 1,
-        High = 2,
-        Extra = 3,
+        Document = 0,
+        Tester = 1,
+        Explorer = 2,
+        MatchTest = 3,
     }
 }

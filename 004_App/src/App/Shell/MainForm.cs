@@ -408,17 +408,17 @@ namespace App.Shell
 
         private void OnCopyRootClick(object sender, ItemClickEventArgs e)
         {
-            ShowCopyOptions(NodeKind.Root);
+            ShowCopyOptions(NodeKind.Literal);
         }
 
         private void OnCopyGroupClick(object sender, ItemClickEventArgs e)
         {
-            ShowCopyOptions(NodeKind.Group);
+            ShowCopyOptions(NodeKind.Delimited);
         }
 
         private void OnCopyEntryClick(object sender, ItemClickEventArgs e)
         {
-            ShowCopyOptions(NodeKind.Entry);
+            ShowCopyOptions(NodeKind.Flag);
         }
 
         private void OnFormDragEnter(object sender, DragEventArgs e)

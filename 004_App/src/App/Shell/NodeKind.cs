@@ -5,8 +5,8 @@ namespace App.Shell
     /// </summary>
     public enum NodeKind : int
     {
-        Primary = 0,
-        Secondary = 1,
-        Tertiary = 2,
+        Literal = 0,
+        Delimited = 1,
+        Flag = 2,
     }
 }

@@ -50,8 +50,8 @@ namespace App.Shell
     /// <param name="options">View options.</param>
     public SettingsFile (Flag kind,ViewOptions options)
     {
-    Kind (kind);
-    Options (options);
+    Kind = kind;
+    Options = options;
     }
     #endregion
     #region Static methods
@@ -101,7 +101,7 @@ namespace App.Shell
     SettingsFile po = CreateWithKind (legacy.Kind);
     // Marked dirty so callers can tell the data came from the older format and may save it in the
     // current one.
-    po.IsDirty (true);
+    po.IsDirty = true;
     SettingsFile x = po;
     ViewOptions pt = new ViewOptions ();
     pt.AutoSave (legacy.Options.AutoSave);
@@ -110,9 +110,9 @@ namespace App.Shell
     pt.ReadOnly (legacy.Options.ReadOnly);
     pt.SpellCheck (legacy.Options.SpellCheck);
     pt.AllowTabs (legacy.Options.AllowTabs);
-    x.Options (pt);
-    po.Title (legacy.Title);
-    po.Description (legacy.Description);
+    x.Options = pt;
+    po.Title = legacy.Title;
+    po.Description = legacy.Description;
     po.Footnote (legacy.Footnote);
     return po;
     }
@@ -133,7 +133,7 @@ namespace App.Shell
 
     // The kind byte is cast without a range check.
     SettingsFile po = CreateWithKind ((Flag) type);
-    po.IsDirty (false);
+    po.IsDirty = false;
     SettingsFile x = po;
     ViewOptions pt = new ViewOptions ();
     // Only the byte value 1 counts as true; every other value reads as false.
@@ -143,10 +143,10 @@ namespace App.Shell
     pt.ReadOnly (flagBytes[3] == 1);
     pt.SpellCheck (flagBytes[4] == 1);
     pt.AllowTabs (flagBytes[5] == 1);
-    x.Options (pt);
+    x.Options = pt;
     // An empty text (length 0) reads back as an empty string, never as null.
-    po.Title (Encoding.UTF8.GetString(titleBytes));
-    po.Description (Encoding.UTF8.GetString(descriptionBytes));
+    po.Title = Encoding.UTF8.GetString(titleBytes);
+    po.Description = Encoding.UTF8.GetString(descriptionBytes);
     po.Footnote (Encoding.UTF8.GetString(footnoteBytes));
     return po;
     }
@@ -179,23 +179,23 @@ namespace App.Shell
     {
     writer.Write (FileSignature);
     writer.Write (CurrentVersion);
-    writer.Write ((byte) Kind ());
+    writer.Write ((byte) Kind);
 
     // Flag positions 0 to 5 must match the indexes ReadFrom uses.
     byte[] flagBytes = new byte[6];
-    if (Options ().AutoSave ()) flagBytes[0] = 1;
-    if (Options ().ShowHints ()) flagBytes[1] = 1;
-    if (Options ().WrapText ()) flagBytes[2] = 1;
-    if (Options ().ReadOnly ()) flagBytes[3] = 1;
-    if (Options ().SpellCheck ()) flagBytes[4] = 1;
-    if (Options ().AllowTabs ()) flagBytes[5] = 1;
+    if (Options.AutoSave ()) flagBytes[0] = 1;
+    if (Options.ShowHints ()) flagBytes[1] = 1;
+    if (Options.WrapText ()) flagBytes[2] = 1;
+    if (Options.ReadOnly ()) flagBytes[3] = 1;
+    if (Options.SpellCheck ()) flagBytes[4] = 1;
+    if (Options.AllowTabs ()) flagBytes[5] = 1;
 
     writer.Write (flagBytes);
 
     // Null texts are written as length 0, so they come back as empty strings after a save and
     // load.
-    byte[] titleBytes = Encoding.UTF8.GetBytes(Title () ?? string.Empty);
-    byte[] descriptionBytes = Encoding.UTF8.GetBytes(Description () ?? string.Empty);
+    byte[] titleBytes = Encoding.UTF8.GetBytes(Title ?? string.Empty);
+    byte[] descriptionBytes = Encoding.UTF8.GetBytes(Description ?? string.Empty);
 
     byte[] footnoteBytes = new byte[0];
     if (Footnote () != null)
@@ -215,43 +215,27 @@ namespace App.Shell
     /// <summary>
     /// Gets whether the object was loaded from the older file format.
     /// </summary>
-    public bool IsDirty () { return isDirty; }
-
-    void IsDirty (bool p1) { isDirty = p1; }
+    public bool IsDirty { get { return isDirty; } private set { isDirty = value; } }
 
     /// <summary>
     /// Gets the file kind.
     /// </summary>
-    public Flag Kind () { return kind; }
-
-    void Kind (Flag p1) { kind = p1; }
+    public Flag Kind { get { return kind; } private set { kind = value; } }
 
     /// <summary>
     /// Gets the view options.
     /// </summary>
-    public ViewOptions Options () { return options; }
-
-    void Options (ViewOptions p1) { options = p1; }
+    public ViewOptions Options { get { return options; } private set { options = value; } }
 
     /// <summary>
-    /// Gets the title.
+    /// Gets or sets the title.
     /// </summary>
-    public string Title () { return title; }
+    public string Title { get { return title; } set { title = value; } }
 
     /// <summary>
-    /// Sets the title.
+    /// Gets or sets the description.
     /// </summary>
-    public void Title (string p1) { title = p1; }
-
-    /// <summary>
-    /// Gets the description.
-    /// </summary>
-    public string Description () { return description; }
-
-    /// <summary>
-    /// Sets the description.
-    /// </summary>
-    public void Description (string p1) { description = p1; }
+    public string Description { get { return description; } set { description = value; } }
 
     /// <summary>
     /// Gets the footnote.

@@ -71,5 +71,15 @@ namespace App.Shell
     public bool AllowTabs () { return allowTabs; }
 
     public void AllowTabs (bool p0) { allowTabs = p0; }
+
+    /// <summary>
+    /// The same six flags under the regex options they stand for, in file byte order 0 to 5.
+    /// </summary>
+    public bool IgnoreCase { get { return autoSave; } set { autoSave = value; } }
+    public bool Multiline { get { return showHints; } set { showHints = value; } }
+    public bool Singleline { get { return wrapText; } set { wrapText = value; } }
+    public bool ExplicitCapture { get { return readOnly; } set { readOnly = value; } }
+    public bool IgnorePatternWhitespace { get { return spellCheck; } set { spellCheck = value; } }
+    public bool EcmaScript { get { return allowTabs; } set { allowTabs = value; } }
     }
 }

@@ -22,7 +22,7 @@ namespace App.Shell
                 return;
             }
             messageServer = new LocalMessageServer();
-            messageServer.AddMessageReceived(OnMessageReceived);
+            messageServer.MessageReceived += OnMessageReceived;
             messageServer.Start();
             SavePortSetting(messageServer.GetLocalPort());
         }

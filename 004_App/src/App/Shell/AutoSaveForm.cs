@@ -20,7 +20,7 @@ namespace App.Shell
 		{ 
 			// Requires lastKeydownAt to have a value; reading Value on null throws
 			// InvalidOperationException.
-			TimeSpan callTime = startedAt - lastKeydownAt.Value;
+			TimeSpan callTime = lastKeydownAt.Value - startedAt;
 			var props = new Dictionary<string, string>{ 
 			    { StringTable.GetCachedString224 (), (called) ? StringTable.GetCachedString225 () : StringTable.GetCachedString041 () }
 			};
@@ -40,6 +40,25 @@ namespace App.Shell
 			}
 		} //UpdateTimerOnElapsed
 
-		public AutoSaveForm () { }//constructor
+		/// <summary>
+		/// The timer runs once, DefaultTimeout seconds after the last key press; each press notes
+		/// its time and starts the wait again.
+		/// </summary>
+		public AutoSaveForm ()
+		{
+			lock_object = new object ();
+			startedAt = DateTime.Now;
+			updateTimer = new System.Timers.Timer (DefaultTimeout * 1000) { AutoReset = false };
+			updateTimer.Elapsed += UpdateTimerOnElapsed;
+			KeyPreview = true;
+			KeyDown += (sender, e) => {
+				lock (lock_object) {
+					lastKeydownAt = DateTime.Now;
+					updateTimer.Stop ();
+					updateTimer.Start ();
+				}
+			};
+			Disposed += (sender, e) => updateTimer.Dispose ();
+		}//constructor
 	} //class
 } //namespace

@@ -18,6 +18,9 @@ namespace Dialogs
 		private bool verticalsplitcontainer_should_resize;
 		private CodeEditorControl hactivecontrol;
 
+		/// <summary>the pattern editor</summary>
+		public CodeEditorControl ExpressionBox => hregex;
+
 		/// <summary></summary>
 		public MatchExplorer () { InitializeComponent (); }
 
@@ -53,6 +56,11 @@ namespace Dialogs
         {
             System.Threading.Tasks.Task.Run (new Func<System.Threading.Tasks.Task> (InitializeAsync));
         } //OnInitialize
+
+        private async System.Threading.Tasks.Task InitializeAsync ()
+        {
+            await System.Threading.Tasks.Task.Yield ();
+        } //InitializeAsync
 
         public override void ResetDirty ()
         {

@@ -29,6 +29,7 @@ namespace App.Shell
         bool bracketsVisible;
         BracketNode[] brackets;
         TinyMessageSubscriptionToken highlightingSubscription;
+        TinyMessageSubscriptionToken textChangeSubscription;
         EventHandler changed;
         IContainer components;
         System.Windows.Forms.Integration.ElementHost elementHost;
@@ -845,6 +846,14 @@ namespace App.Shell
             ((System.ComponentModel.ISupportInitialize)(this.contextMenu)).EndInit();
             this.ResumeLayout(false);
 
+        }
+
+        void OnEditorTextChanged(object sender, EventArgs e)
+        {
+        }
+
+        void OnHighlightingChanged(HighlightingChangedMessage message)
+        {
         }
 
         void RefreshBrackets(object sender, object e)

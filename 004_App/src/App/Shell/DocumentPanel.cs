@@ -60,6 +60,16 @@ namespace App.Shell
         /// The images
         /// </summary>
         private ImageList images;
+
+        /// <summary>
+        /// The document's background regex run
+        /// </summary>
+        private DocumentView hostView;
+
+        /// <summary>
+        /// The document's regex options
+        /// </summary>
+        private readonly DocumentToolbar hostToolbar;
         #endregion
 
         #region Constructors /n
@@ -73,6 +83,16 @@ namespace App.Shell
             // Double buffering reduces flicker while the panel repaints; InitializeComponent sets
             // the same value.
             DoubleBuffered = true;
+        }
+
+        /// <summary>
+        /// A document of the given main window, with its own options and regex run.
+        /// </summary>
+        public DocumentPanel(MainForm host) : this()
+        {
+            this.host = host;
+            hostToolbar = new DocumentToolbar();
+            hostView = new DocumentView();
         }
 
         #endregion
@@ -313,6 +333,12 @@ namespace App.Shell
         /// </summary>
         [Browsable(false)]
         public virtual bool HasChanges => modified;
+
+        /// <summary>
+        /// True where closing the document must stop (the user declined to close it).
+        /// </summary>
+        [Browsable(false)]
+        public virtual bool IsDirty2 => false;
 
         /// <summary>
         /// Bestimmt, ob der Befehl 'Undo' ausgeführt werden darf

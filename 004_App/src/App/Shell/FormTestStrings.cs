@@ -281,6 +281,11 @@ namespace App.Shell
     /// </summary>
     public abstract class TextFormatter
     {
+        /// <summary>
+        /// The options written with the pattern; null leaves them out.
+        /// </summary>
+        protected OptionsToolbar options;
+
         public abstract string FormatDetailedWithLink();
         public abstract string FormatDetailed();
         public abstract string FormatSummaryWithLink();

@@ -59,6 +59,8 @@ namespace App.Shell
         DevExpress.XtraBars.Docking2010.DocumentManager documentManager;
         TabbedView tabbedView;
         private XtraUserControl documentHost;
+        private EditableTreeView userTree;
+        private CatalogTreeView catalogTree;
         /// <summary>
         /// Kept centered inside infoTabClient by OnInfoTabResize.
         /// </summary>

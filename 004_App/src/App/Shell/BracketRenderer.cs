@@ -6,16 +6,16 @@ using ICSharpCode.AvalonEdit.Rendering; //BackgroundGeometryBuilder, TextView
 namespace App.Shell
 {
 	/// <summary>highlights the bounds of the match that starts or ends at the caret</summary>
-    internal sealed class MatchHighlighter : IBackgroundRenderer
+    internal sealed class BracketRenderer : IBackgroundRenderer
 	{
         public static readonly System.Windows.Media.Color DefaultColor;
         private readonly CodeEditorControl _houtput; 
-        private MatchInfo caretStartMatch;
-        private MatchInfo caretEndMatch;
+        private BracketNode caretStartMatch;
+        private BracketNode caretEndMatch;
 		private System.Windows.Media.Pen pen; 
 		private System.Windows.Media.Brush brush;            
 		private System.Windows.Media.Color color;
-		public MatchHighlighter(CodeEditorControl houtput)
+		public BracketRenderer(CodeEditorControl houtput)
 		{
 			_houtput = houtput;                
 			caretStartMatch = null; caretEndMatch = null;
@@ -62,14 +62,14 @@ namespace App.Shell
         } //Draw
 
         /// <summary>picks the matches whose start or end lies at the caret</summary>
-        public void UpdateMatches(TextArea textArea, MatchInfo[] matches)
+        public void UpdateBrackets(TextArea textArea, BracketNode[] matches)
         {
             // FirstOrDefault leaves the field null when no match starts here, which Draw treats as
             // nothing to draw.
             caretStartMatch = matches.FirstOrDefault (m => m.getOpeningIndex () == textArea.Caret.Offset);
             // The closing index is compared with the offset minus one because the caret sits just
-            // after the closing character.
-            caretEndMatch = matches.FirstOrDefault (m => m.getClosingIndex () == textArea.Caret.Offset - 1);
+            // after the closing character; at offset 0 nothing closes before the caret.
+            caretEndMatch = textArea.Caret.Offset > 0 ? matches.FirstOrDefault (m => m.getClosingIndex () == textArea.Caret.Offset - 1) : null;
             textArea.TextView.InvalidateLayer(Layer);
         } //UpdateMatches
 

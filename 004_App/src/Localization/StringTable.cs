@@ -24,6 +24,15 @@ namespace Localization
         public static string GetCachedString015() => "Could not read the message server port.";
         public static string GetCachedString016() => "open ";
         public static string GetCachedString017() => "activate";
+        public static string GetCachedString018() => "i|input=";
+        public static string GetCachedString019() => "o|output=";
+        public static string GetCachedString020() => "c|config=";
+        public static string GetCachedString021() => "p|profile=";
+        public static string GetCachedString022() => "u|user=";
+        public static string GetCachedString023() => "s|server=";
+        public static string GetCachedString024() => "t|timeout=";
+        public static string GetCachedString025() => "n|profile-name=";
+        public static string GetCachedString026() => "log.txt";
         public static string GetCachedString041() => "false";
         public static string GetCachedString042() => "Document";
         public static string GetCachedString043() => "Tester";

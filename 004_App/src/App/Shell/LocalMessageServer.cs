@@ -62,12 +62,15 @@ namespace App.Shell
             }
         }
 
-        public static void SendToRunningInstance(string cmd)
+        /// <summary>
+        /// True when the command reached a running instance.
+        /// </summary>
+        public static bool SendToRunningInstance(string cmd)
         {
             // With no usable port the command is dropped silently rather than reported.
             int port = ReadPortSetting();
             if (port < 1)
-                return;
+                return false;
 
             try
             {
@@ -81,8 +84,9 @@ namespace App.Shell
                     sock.Send(buf, 0, buf.Length, SocketFlags.None);
                     sock.Shutdown(SocketShutdown.Both);
                 }
+                return true;
             }
-            catch (SocketException) { }
+            catch (SocketException) { return false; }
         }
 
         public void Dispose()

@@ -1,4 +1,8 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Localization;
 using Mono.Options;
 using NLog;
 using TinyMessenger;
@@ -30,6 +34,50 @@ namespace App.Shell
 		private static string profileName;
 		private static ax config;
 		private static ITinyMessengerHub messenger;
+
+		/// <summary>
+		/// Sets up the log file in the settings folder, the option set, the message hub and the
+		/// settings, before anything reads them.
+		/// </summary>
+		static StartupState()
+		{
+			var logConfiguration = new NLog.Config.LoggingConfiguration();
+			logConfiguration.AddRuleForAllLevels(new NLog.Targets.FileTarget { FileName = Path.Combine(ax.GetSettingsFolder(), StringTable.GetCachedString026()) });
+			LogManager.Configuration = logConfiguration;
+			logger = LogManager.GetCurrentClassLogger();
+			options = new OptionSet {
+				{ StringTable.GetCachedString018(), OptionHandlers.Instance.SetHasInputPath },
+				{ StringTable.GetCachedString019(), OptionHandlers.Instance.SetHasOutputPath },
+				{ StringTable.GetCachedString020(), OptionHandlers.Instance.SetHasConfigPath },
+				{ StringTable.GetCachedString021(), OptionHandlers.Instance.SetHasProfile },
+				{ StringTable.GetCachedString022(), OptionHandlers.Instance.SetHasUserName },
+				{ StringTable.GetCachedString023(), OptionHandlers.Instance.SetHasServerUrl },
+				{ StringTable.GetCachedString024(), OptionHandlers.Instance.SetHasTimeout },
+				{ StringTable.GetCachedString025(), OptionHandlers.Instance.SetProfileName } };
+			messenger = new TinyMessengerHub();
+			config = ax.Load();
+		}
+
+		/// <summary>
+		/// The argument left after the options is the file to open. When another instance has
+		/// published its port, it gets the file (or the activate command) and this one ends.
+		/// </summary>
+		[STAThread]
+		public static void Main(string[] args)
+		{
+			string path = options.Parse(args).FirstOrDefault();
+			string command = string.IsNullOrWhiteSpace(path) ? StringTable.GetCachedString017() : StringTable.GetCachedString016() + Path.GetFullPath(path);
+			if (LocalMessageServer.ReadPortSetting() > 0 && LocalMessageServer.SendToRunningInstance(command))
+			{
+				return;
+			}
+
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.ThreadException += (sender, e) => logger.Error(e.Exception, StringTable.GetCachedString390());
+			AppDomain.CurrentDomain.UnhandledException += (sender, e) => logger.Error(e.ExceptionObject as Exception, StringTable.GetCachedString390());
+			Application.Run(new MainForm(path));
+		}
 
 		public static Logger GetLogger()
 		{

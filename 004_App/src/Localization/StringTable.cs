@@ -39,6 +39,10 @@ namespace Localization
         public static string GetCachedString044() => "Explorer";
         public static string GetCachedString048() => "Document Kinds";
         public static string GetCachedString070() => " - ";
+        public static string GetCachedString071() => "App.Resources.Catalog.xml";
+        public static string GetCachedString072() => "name";
+        public static string GetCachedString073() => "description";
+        public static string GetCachedString074() => "pattern";
         public static string GetCachedString078() => "Remove";
         public static string GetCachedString080() => "Duplicate";
         public static string GetCachedString085() => "Copy As";

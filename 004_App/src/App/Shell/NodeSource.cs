@@ -1,30 +1,57 @@
-using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using Localization;
 
 namespace App.Shell
 {
     /// <summary>
-    /// The built-in catalog of regex elements. (Skeleton.)
+    /// The built-in catalog of regex elements, read once from the embedded catalog XML.
     /// </summary>
     internal static class NodeSource
     {
-        public static List<Category> gc() { throw new NotImplementedException(); }
+        private static List<Category> categories;
+
+        public static List<Category> gc()
+        {
+            if (categories == null)
+                categories = ResourceLoader.LoadXml(StringTable.GetCachedString071()).Root.Elements().Select(e => new Category(e)).ToList();
+            return categories;
+        }
     }
 
-    /// <summary>A category of the catalog. (Skeleton.)</summary>
+    /// <summary>A category of the catalog: a name, a description and its items.</summary>
     internal sealed class Category
     {
-        public string gg() { throw new NotImplementedException(); }
-        public string gh() { throw new NotImplementedException(); }
-        public IEnumerable<Item> gi() { throw new NotImplementedException(); }
+        private readonly XElement element;
+
+        public Category(XElement element)
+        {
+            this.element = element;
+        }
+
+        public string gg() => (string)element.Attribute(StringTable.GetCachedString072());
+        public string gh() => (string)element.Attribute(StringTable.GetCachedString073());
+        public IEnumerable<Item> gi() => element.Elements().Select(e => new Item(e));
     }
 
-    /// <summary>An item of the catalog. (Skeleton.)</summary>
+    /// <summary>An item of the catalog: a name, its pattern and a description.</summary>
     internal sealed class Item
     {
-        public string gm() { throw new NotImplementedException(); }
-        public string gn() { throw new NotImplementedException(); }
-        public string go() { throw new NotImplementedException(); }
-        public string GetValue() { throw new NotImplementedException(); }
+        private readonly XElement element;
+
+        public Item(XElement element)
+        {
+            this.element = element;
+        }
+
+        public string gm() => (string)element.Attribute(StringTable.GetCachedString072());
+        public string gn() => GetValue();
+        public string go() => (string)element.Attribute(StringTable.GetCachedString073());
+
+        /// <summary>
+        /// The pattern, the text a double-click inserts.
+        /// </summary>
+        public string GetValue() => (string)element.Attribute(StringTable.GetCachedString074());
     }
 }

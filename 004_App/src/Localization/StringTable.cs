@@ -286,5 +286,7 @@ namespace Localization
         public static string GetCachedString510() => "Lines";
         public static string GetCachedString511() => "tabnavigationpage5";
         public static string GetCachedString512() => "MatchExplorer";
+        public static string GetCachedString561() => "library.json";
+        public static string GetCachedString562() => "New group";
     }
 }

@@ -30,6 +30,8 @@ namespace Dialogs
 		    : base (parent) 
 		{
             InitializeComponent ();
+            HostView.MatchesFound += OnMatchesFound;
+            HostView.MatchFailed += OnMatchFailed;
             hautosave = false;
             h_recover_stash = true;
             verticalsplitcontainer_should_resize = true;
@@ -60,7 +62,16 @@ namespace Dialogs
         private async System.Threading.Tasks.Task InitializeAsync ()
         {
             await System.Threading.Tasks.Task.Yield ();
+            // The tab may have closed since it was activated; its handle is then gone.
+            if (IsHandleDestroyed)
+                return;
+            BeginInvoke (new Action (ActivateEditor));
         } //InitializeAsync
+
+        public override void OnReady ()
+        {
+            HostView.Run (hregex.Text, patternEditor.Text, HostToolbar.GetRegexOptions ());
+        } //OnReady
 
         public override void ResetDirty ()
         {

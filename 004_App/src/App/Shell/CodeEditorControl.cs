@@ -13,6 +13,7 @@ using ICSharpCode.AvalonEdit.Highlighting;
 using ICSharpCode.AvalonEdit.Highlighting.Xshd;
 using ICSharpCode.AvalonEdit.Rendering;
 using TinyMessenger;
+using Common;
 using Localization;
 using Messages;
 
@@ -848,12 +849,71 @@ namespace App.Shell
 
         }
 
+        /// <summary>
+        /// Re-parses the brackets, moves the bracket highlight to the new text, then tells the
+        /// handlers added with AddChangedHandler.
+        /// </summary>
         void OnEditorTextChanged(object sender, EventArgs e)
         {
+            RefreshBrackets(sender, e);
+            OnCaretPositionChanged(sender, e);
+            changed?.Invoke(this, e);
         }
 
+        /// <summary>
+        /// Applies the configured font, colours and highlighting switches; called with null on
+        /// Load. A category left at its default takes the catalog's colour, which the highlighting
+        /// definitions also use.
+        /// </summary>
         void OnHighlightingChanged(HighlightingChangedMessage message)
         {
+            // The message may be published from another thread; the editor belongs to this one.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<HighlightingChangedMessage>(OnHighlightingChanged), message);
+                return;
+            }
+
+            var config = StartupState.GetConfig();
+            editor.SyntaxHighlighting = syntaxHighlightingEnabled && config.General.SyntaxHighlighting
+                ? HighlightingManager.Instance.GetDefinition(StringTable.GetCachedString227())
+                : null;
+            editor.TextArea.TextView.BackgroundRenderers.Remove(bracketRenderer);
+            if (config.General.BracketHighlighting)
+            {
+                editor.TextArea.TextView.BackgroundRenderers.Add(bracketRenderer);
+            }
+            editor.FontFamily = new System.Windows.Media.FontFamily(config.FontColors.Font.Name);
+            // Points to WPF's device-independent pixels (1/96 inch).
+            editor.FontSize = config.FontColors.Font.Size * 96.0 / 72.0;
+
+            var catalog = ColorItemCatalog.GetInstance().Items;
+            foreach (var highlightingColor in highlightingColors)
+            {
+                var defaults = catalog.FirstOrDefault(item => item.Id == highlightingColor.Name);
+                if (defaults == null)
+                {
+                    continue;
+                }
+                var style = config.FontColors.GetStyle(defaults.Id);
+                highlightingColor.Foreground = ToMediaColor(style.ForeColor.IsDefault ? defaults.ForeColor : style.ForeColor);
+                highlightingColor.Background = ToMediaColor(style.BackColor.IsDefault ? defaults.BackColor : style.BackColor);
+                highlightingColor.FontWeight = style.Style.Bold ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
+                highlightingColor.FontStyle = style.Style.Italic ? System.Windows.FontStyles.Italic : System.Windows.FontStyles.Normal;
+                highlightingColor.Underline = style.Style.Underline;
+                highlightingColor.Strikethrough = style.Style.StrikeOut;
+            }
+
+            var bracketStyle = config.FontColors.GetStyle(StringTable.GetCachedString170());
+            var bracketDefaults = catalog.First(item => item.Id == bracketStyle.Id);
+            bracketRenderer.SetHighlightColor(ToMediaColor(bracketStyle.BackColor.IsDefault ? bracketDefaults.BackColor : bracketStyle.BackColor));
+            editor.TextArea.TextView.Redraw();
+        }
+
+        static System.Windows.Media.Color ToMediaColor(ItemColor itemColor)
+        {
+            var color = itemColor.ToColor();
+            return System.Windows.Media.Color.FromArgb(color.A, color.R, color.G, color.B);
         }
 
         void RefreshBrackets(object sender, object e)
@@ -861,7 +921,15 @@ namespace App.Shell
             string text = editor.Text;
             // The array is replaced as a whole rather than changed in place, so a reader that
             // already copied the old reference keeps a consistent snapshot.
-            this.brackets = ParseBrackets(text);
+            bracketsLock.EnterWriteLock();
+            try
+            {
+                this.brackets = ParseBrackets(text);
+            }
+            finally
+            {
+                bracketsLock.ExitWriteLock();
+            }
         }
     }
 }

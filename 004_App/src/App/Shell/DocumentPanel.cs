@@ -92,7 +92,9 @@ namespace App.Shell
         {
             this.host = host;
             hostToolbar = new DocumentToolbar();
-            hostView = new DocumentView();
+            hostToolbar.Changed += delegate { SetDirty(true); };
+            // A match that runs longer than this fails with a timeout instead of hanging the run.
+            hostView = new DocumentView(this, TimeSpan.FromSeconds(5));
         }
 
         #endregion
@@ -344,20 +346,20 @@ namespace App.Shell
         /// Bestimmt, ob der Befehl 'Undo' ausgeführt werden darf
         /// </summary>
         [Browsable(false)]
-        public virtual bool CanUndoEdit => (ActiveControl is TextBoxBase textBoxBase) && textBoxBase.CanUndo;
+        public virtual bool CanUndoEdit => (ActiveControl is CodeEditorControl editor) && editor.CanUndo;
 
         /// <summary>
         /// Bestimmt, ob der Befehl 'Cut' ausgeführt werden darf
         /// </summary>
         [Browsable(false)]
-        public virtual bool CanCutSelection => (ActiveControl is TextBoxBase textBoxBase) && (textBoxBase.SelectionLength > 0);
+        public virtual bool CanCutSelection => (ActiveControl is CodeEditorControl editor) && editor.CanCut;
 
         /// <summary>
         /// Bestimmt, ob der Befehl 'Copy' ausgeführt werden
         /// darf.
         /// </summary>
         [Browsable(false)]
-        public virtual bool CanCopySelection => (ActiveControl is TextBoxBase textBoxBase) && (textBoxBase.SelectionLength > 0);
+        public virtual bool CanCopySelection => (ActiveControl is CodeEditorControl editor) && editor.CanCopy;
 
         /// <summary>
         /// Bestimmt, ob der Befehl 'Paste' ausgeführt werden darf
@@ -367,9 +369,9 @@ namespace App.Shell
         {
             get
             {
-                // Paste is only offered while a TextBoxBase has focus; the clipboard is not
+                // Paste is only offered while an editor has focus; the clipboard is not
                 // queried otherwise.
-                if (!(ActiveControl is TextBoxBase)) return false;
+                if (!(ActiveControl is CodeEditorControl)) return false;
                 try
                 {
                     // Plain, Unicode or HTML text on the clipboard enables paste.
@@ -392,13 +394,13 @@ namespace App.Shell
         /// Bestimmt, ob der Befehl 'Delete' ausgeführt werden darf
         /// </summary>
         [Browsable(false)]
-        public virtual bool CanDeleteSelection => (ActiveControl is TextBoxBase textBoxBase) && (textBoxBase.SelectionLength > 0);
+        public virtual bool CanDeleteSelection => (ActiveControl is CodeEditorControl editor) && editor.CanDelete;
 
         /// <summary>
         /// Bestimmt, ob ein Textfeld den Fokus hat
         /// </summary>
         [Browsable(false)]
-        public virtual bool HasTextFocus => ActiveControl is TextBoxBase;
+        public virtual bool HasTextFocus => ActiveControl is CodeEditorControl;
 
         /// <summary>
         /// Gets a value indicating whether a host view exists and is not active.

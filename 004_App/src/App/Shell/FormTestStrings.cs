@@ -154,8 +154,8 @@ namespace App.Shell
                 StringTable.GetCachedString258() :
                 string.Empty;
 
-            // When options are present the separator is always written before the list, even if
-            // BuildOptions returns an empty string because no option is set.
+            // When options are present the separator is always written before the list, which is
+            // RegexOptions.None when no option is set.
             string strCaptures = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
@@ -253,7 +253,7 @@ namespace App.Shell
 
         /// <summary>
         /// Each set option contributes one entry; string.Join puts the separator only between
-        /// entries, so one option yields no separator and none yields an empty string.
+        /// entries, so one option yields no separator; none yields RegexOptions.None.
         /// </summary>
         private string BuildOptions()
         {
@@ -271,7 +271,7 @@ namespace App.Shell
             if (options.IsIgnorePatternWhitespace())
                 captures.Add(StringTable.GetCachedString267());
 
-            return string.Join(StringTable.GetCachedString268(), captures.ToArray());
+            return captures.Count == 0 ? StringTable.GetCachedString497() : string.Join(StringTable.GetCachedString268(), captures.ToArray());
         }
     }
 

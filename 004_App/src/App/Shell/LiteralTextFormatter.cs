@@ -1,22 +1,80 @@
-using System;
+using System.Collections.Generic;
+using Localization;
 
 namespace App.Shell
 {
     /// <summary>
-    /// Formats a pattern as a plain string literal. (Skeleton.)
+    /// Formats a pattern as a C# regular string literal: backslash, quote and line breaks are
+    /// escaped in every form, and the options follow as RegexOptions.
     /// </summary>
     internal sealed class LiteralTextFormatter : TextFormatter
     {
+        private readonly string value;
+        private readonly bool anchored;
+
         public LiteralTextFormatter(string value, OptionsToolbar captureOption, bool anchored)
         {
+            this.value = value;
             options = captureOption;
+            this.anchored = anchored;
         }
 
-        public override string FormatDetailedWithLink() { throw new NotImplementedException(); }
-        public override string FormatDetailed() { throw new NotImplementedException(); }
-        public override string FormatSummaryWithLink() { throw new NotImplementedException(); }
-        public override string FormatSummary() { throw new NotImplementedException(); }
-        public override string FormatCompactWithLink() { throw new NotImplementedException(); }
-        public override string FormatCompact() { throw new NotImplementedException(); }
+        public override string FormatDetailedWithLink() { return Format(FormatTemplates.LiteralDetailedWithLink()); }
+        public override string FormatDetailed() { return Format(FormatTemplates.LiteralDetailed()); }
+        public override string FormatSummaryWithLink() { return Format(FormatTemplates.LiteralSummaryWithLink()); }
+        public override string FormatSummary() { return Format(FormatTemplates.LiteralSummary()); }
+        public override string FormatCompactWithLink() { return Format(FormatTemplates.LiteralCompactWithLink()); }
+        public override string FormatCompact() { return Format(FormatTemplates.LiteralCompact()); }
+
+        private string Format(string template)
+        {
+            string strStart = anchored ?
+                StringTable.GetCachedString258() :
+                string.Empty;
+
+            string strCaptures = options == null ?
+                string.Empty :
+                StringTable.GetCachedString259() + BuildOptions();
+
+            return string.Format(template, strStart, Escape(value), strCaptures);
+        }
+
+        /// <summary>
+        /// The backslash is doubled first, so the escapes added after it are not doubled again.
+        /// </summary>
+        private string Escape(string s)
+        {
+            return s.Replace(
+                StringTable.GetCachedString250(),
+                StringTable.GetCachedString251()).Replace(
+                    StringTable.GetCachedString260(), StringTable.GetCachedString498()).Replace(
+                    StringTable.GetCachedString500(), StringTable.GetCachedString501()).Replace(
+                    StringTable.GetCachedString502(), StringTable.GetCachedString503());
+        }
+
+        /// <summary>
+        /// The set options joined in the same order as the verbatim style; RegexOptions.None when
+        /// none is set.
+        /// </summary>
+        private string BuildOptions()
+        {
+            List<string> captures = new List<string>();
+            if (options.IsCompiled())
+                captures.Add(StringTable.GetCachedString262());
+            if (options.IsIgnoreCase())
+                captures.Add(StringTable.GetCachedString263());
+            if (options.IsMultiline())
+                captures.Add(StringTable.GetCachedString264());
+            if (options.IsSingleline())
+                captures.Add(StringTable.GetCachedString265());
+            if (options.IsExplicitCapture())
+                captures.Add(StringTable.GetCachedString266());
+            if (options.IsIgnorePatternWhitespace())
+                captures.Add(StringTable.GetCachedString267());
+
+            return captures.Count == 0 ?
+                StringTable.GetCachedString497() :
+                string.Join(StringTable.GetCachedString268(), captures.ToArray());
+        }
     }
 }

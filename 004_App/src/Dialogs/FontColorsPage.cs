@@ -81,6 +81,30 @@ namespace Dialogs
 			}
 		}
 
+		public override void SaveSettings()
+		{
+			// Copy the font, an integer size and the styles back to the settings
+			if (cboFontName.SelectedIndex >= 0)
+			{
+				StartupState.GetConfig().FontColors.Font.Name = cboFontName.Items[cboFontName.SelectedIndex].ToString();
+			}
+
+			int size;
+			if (int.TryParse(cboFontSize.Text, out size))
+			{
+				StartupState.GetConfig().FontColors.Font.Size = size;
+			}
+
+			foreach (object item in lstCategories.Items)
+			{
+				FontColorItem? styleEntry = item as FontColorItem;
+				FontColorItem? entry = StartupState.GetConfig().FontColors.GetStyle(styleEntry!.Id);
+				entry!.ForeColor = styleEntry.ForeColor.Clone();
+				entry.BackColor = styleEntry.BackColor.Clone();
+				entry.Style = styleEntry.Style.Clone();
+			}
+		}
+
 		public override void NormalizeSelections()
 		{
 			// Select the first style item
@@ -93,9 +117,8 @@ namespace Dialogs
 			int fontIndex;
 			if (cboFontName.Items.Count > 0 && cboFontName.SelectedIndex < 0)
 			{
-				// IndexOf returns -1 when this name is absent, which leaves the combo with no
-				// selection and DisplayPreview then returns early.
-				fontIndex = cboFontName.Items.IndexOf(StringTable.GetCachedString008());
+				// When this name is absent, the first installed font is taken.
+				fontIndex = Math.Max(0, cboFontName.Items.IndexOf(StringTable.GetCachedString008()));
 				cboFontName.SelectedIndex = fontIndex;
 			}
 

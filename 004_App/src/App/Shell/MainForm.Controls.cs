@@ -917,6 +917,7 @@ namespace App.Shell
             // 
             // documentHost
             // 
+            this.documentHost.Dock = System.Windows.Forms.DockStyle.Fill;
             this.documentHost.Location = new System.Drawing.Point(36, 23);
             this.documentHost.Name = StringTable.GetCachedString365();
             this.documentHost.Size = new System.Drawing.Size(136, 88);
@@ -935,6 +936,7 @@ namespace App.Shell
             // 
             // mainSplit
             // 
+            this.mainSplit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mainSplit.Location = new System.Drawing.Point(8, 152);
             this.mainSplit.Name = StringTable.GetCachedString368();
             // 

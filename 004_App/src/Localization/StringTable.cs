@@ -33,6 +33,13 @@ namespace Localization
         public static string GetCachedString024() => "t|timeout=";
         public static string GetCachedString025() => "n|profile-name=";
         public static string GetCachedString026() => "log.txt";
+        public static string GetCachedString027() => "stable";
+        public static string GetCachedString028() => "update.bin";
+        public static string GetCachedString029() => "Updates";
+        public static string GetCachedString030() => "Checking for updates...";
+        public static string GetCachedString031() => "The update check failed: {0}";
+        public static string GetCachedString032() => "No newer release is available.";
+        public static string GetCachedString033() => "Release {0} is available.";
         public static string GetCachedString041() => "false";
         public static string GetCachedString042() => "Document";
         public static string GetCachedString043() => "Tester";
@@ -224,6 +231,8 @@ namespace Localization
         public static string GetCachedString384() => "editMenu";
         public static string GetCachedString385() => "$this.Icon";
         public static string GetCachedString386() => "Regex Workbench";
+        public static string GetCachedString387() => "The document could not be opened.\n\n{0}";
+        public static string GetCachedString388() => "Open Document";
         public static string GetCachedString389() => "{0} {1}";
         public static string GetCachedString390() => "Unexpected error.";
         public static string GetCachedString392() => "cancelButton";

@@ -20,5 +20,7 @@ namespace App.Shell
         public void DuplicateSelected()
         {
         }
+
+        public void LoadLibrary() { }
     }
 }

@@ -46,7 +46,16 @@ namespace App.Shell
                 // button, so a new document is created the normal way.
                 if (string.IsNullOrWhiteSpace(startupPath))
                 {
-                    newDocumentItem.PerformClick();
+                    // Under Mono, Shown is raised straight from Show (not posted), so a tab that
+                    // fails to open is reported here instead of ending the program.
+                    try
+                    {
+                        newDocumentItem.PerformClick();
+                    }
+                    catch (Exception ex)
+                    {
+                        ShowOpenError(ex);
+                    }
                     return;
                 }
                 OpenFile(startupPath);

@@ -215,5 +215,7 @@ namespace App.Shell
             public List<DatabaseFolder> Folders { get; set; } = new List<DatabaseFolder>();
             public List<DatabaseExpression> Expressions { get; set; } = new List<DatabaseExpression>();
         }
+
+        public void LoadLibrary() { }
     }
 }

@@ -215,7 +215,5 @@ namespace App.Shell
             public List<DatabaseFolder> Folders { get; set; } = new List<DatabaseFolder>();
             public List<DatabaseExpression> Expressions { get; set; } = new List<DatabaseExpression>();
         }
-
-        public void LoadLibrary() { }
     }
 }

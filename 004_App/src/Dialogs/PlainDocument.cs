@@ -22,12 +22,7 @@ namespace Dialogs
             {
                 restoreDirty = settings.IsDirty;
                 textEditor.Text = settings.Title;
-                HostToolbar.IgnoreCase = settings.Options.IgnoreCase;
-                HostToolbar.IgnorePatternWhitespace = settings.Options.IgnorePatternWhitespace;
-                HostToolbar.ExplicitCapture = settings.Options.ExplicitCapture;
-                HostToolbar.Singleline = settings.Options.Singleline;
-                HostToolbar.Multiline = settings.Options.Multiline;
-                HostToolbar.EcmaScript = settings.Options.EcmaScript;
+                RestoreOptions(settings.Options);
                 // Loading fires the changed handlers; a restored document starts clean.
                 SetDirty(false);
             }
@@ -49,13 +44,7 @@ namespace Dialogs
         /// </summary>
         public override void ResetDirty()
         {
-            var file = SettingsFile.CreateWithKind(Flag.Document);
-            file.Options.IgnoreCase = HostToolbar.IgnoreCase;
-            file.Options.Multiline = HostToolbar.Multiline;
-            file.Options.Singleline = HostToolbar.Singleline;
-            file.Options.ExplicitCapture = HostToolbar.ExplicitCapture;
-            file.Options.IgnorePatternWhitespace = HostToolbar.IgnorePatternWhitespace;
-            file.Options.EcmaScript = HostToolbar.EcmaScript;
+            var file = CreateSettings(Flag.Document);
             file.Title = textEditor.Text;
             file.SaveToFile(FilePath);
             base.ResetDirty();

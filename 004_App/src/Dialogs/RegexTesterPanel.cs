@@ -31,12 +31,7 @@ namespace Dialogs
                 restoreDirty = settings.IsDirty;
                 patternBox.Text = settings.Title;
                 inputBox.Text = settings.Description;
-                HostToolbar.IgnoreCase = settings.Options.IgnoreCase;
-                HostToolbar.IgnorePatternWhitespace = settings.Options.IgnorePatternWhitespace;
-                HostToolbar.ExplicitCapture = settings.Options.ExplicitCapture;
-                HostToolbar.Singleline = settings.Options.Singleline;
-                HostToolbar.Multiline = settings.Options.Multiline;
-                HostToolbar.EcmaScript = settings.Options.EcmaScript;
+                RestoreOptions(settings.Options);
                 // Loading fires the changed handlers; a restored document starts clean.
                 SetDirty(false);
             }
@@ -63,13 +58,7 @@ namespace Dialogs
         /// </summary>
         public override void ResetDirty()
         {
-            var file = SettingsFile.CreateWithKind(Flag.Tester);
-            file.Options.IgnoreCase = HostToolbar.IgnoreCase;
-            file.Options.Multiline = HostToolbar.Multiline;
-            file.Options.Singleline = HostToolbar.Singleline;
-            file.Options.ExplicitCapture = HostToolbar.ExplicitCapture;
-            file.Options.IgnorePatternWhitespace = HostToolbar.IgnorePatternWhitespace;
-            file.Options.EcmaScript = HostToolbar.EcmaScript;
+            var file = CreateSettings(Flag.Tester);
             file.Title = patternBox.Text;
             file.Description = inputBox.Text;
             file.SaveToFile(FilePath);

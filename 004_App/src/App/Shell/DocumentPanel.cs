@@ -232,6 +232,34 @@ namespace App.Shell
         }
 
         /// <summary>
+        /// Takes a saved file's regex options into the document's toolbar.
+        /// </summary>
+        protected void RestoreOptions(ViewOptions options)
+        {
+            hostToolbar.IgnoreCase = options.IgnoreCase;
+            hostToolbar.IgnorePatternWhitespace = options.IgnorePatternWhitespace;
+            hostToolbar.ExplicitCapture = options.ExplicitCapture;
+            hostToolbar.Singleline = options.Singleline;
+            hostToolbar.Multiline = options.Multiline;
+            hostToolbar.EcmaScript = options.EcmaScript;
+        }
+
+        /// <summary>
+        /// A settings file of the given kind holding the document's regex options.
+        /// </summary>
+        protected SettingsFile CreateSettings(Flag kind)
+        {
+            var file = SettingsFile.CreateWithKind(kind);
+            file.Options.IgnoreCase = hostToolbar.IgnoreCase;
+            file.Options.Multiline = hostToolbar.Multiline;
+            file.Options.Singleline = hostToolbar.Singleline;
+            file.Options.ExplicitCapture = hostToolbar.ExplicitCapture;
+            file.Options.IgnorePatternWhitespace = hostToolbar.IgnorePatternWhitespace;
+            file.Options.EcmaScript = hostToolbar.EcmaScript;
+            return file;
+        }
+
+        /// <summary>
         /// Sets the source name.
         /// </summary>
         protected void SetSourceName(string titleFromFramework)

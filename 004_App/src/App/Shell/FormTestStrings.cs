@@ -250,12 +250,24 @@ namespace App.Shell
                 StringTable.GetCachedString260(),
                 StringTable.GetCachedString261());
         }
+    }
+
+    /// <summary>
+    /// Six output shapes: detailed, summary and compact, each with and without the link form; the
+    /// dialog picks the shape from the document type and the link form from the xml check box.
+    /// </summary>
+    public abstract class TextFormatter
+    {
+        /// <summary>
+        /// The options written with the pattern; null leaves them out.
+        /// </summary>
+        protected OptionsToolbar options;
 
         /// <summary>
         /// Each set option contributes one entry; string.Join puts the separator only between
         /// entries, so one option yields no separator; none yields RegexOptions.None.
         /// </summary>
-        private string BuildOptions()
+        protected string BuildOptions()
         {
             List<string> captures = new List<string>();
             if (options.IsCompiled())
@@ -273,18 +285,6 @@ namespace App.Shell
 
             return captures.Count == 0 ? StringTable.GetCachedString497() : string.Join(StringTable.GetCachedString268(), captures.ToArray());
         }
-    }
-
-    /// <summary>
-    /// Six output shapes: detailed, summary and compact, each with and without the link form; the
-    /// dialog picks the shape from the document type and the link form from the xml check box.
-    /// </summary>
-    public abstract class TextFormatter
-    {
-        /// <summary>
-        /// The options written with the pattern; null leaves them out.
-        /// </summary>
-        protected OptionsToolbar options;
 
         public abstract string FormatDetailedWithLink();
         public abstract string FormatDetailed();

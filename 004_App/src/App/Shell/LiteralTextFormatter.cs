@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Localization;
 
 namespace App.Shell
@@ -50,31 +49,6 @@ namespace App.Shell
                     StringTable.GetCachedString260(), StringTable.GetCachedString498()).Replace(
                     StringTable.GetCachedString500(), StringTable.GetCachedString501()).Replace(
                     StringTable.GetCachedString502(), StringTable.GetCachedString503());
-        }
-
-        /// <summary>
-        /// The set options joined in the same order as the verbatim style; RegexOptions.None when
-        /// none is set.
-        /// </summary>
-        private string BuildOptions()
-        {
-            List<string> captures = new List<string>();
-            if (options.IsCompiled())
-                captures.Add(StringTable.GetCachedString262());
-            if (options.IsIgnoreCase())
-                captures.Add(StringTable.GetCachedString263());
-            if (options.IsMultiline())
-                captures.Add(StringTable.GetCachedString264());
-            if (options.IsSingleline())
-                captures.Add(StringTable.GetCachedString265());
-            if (options.IsExplicitCapture())
-                captures.Add(StringTable.GetCachedString266());
-            if (options.IsIgnorePatternWhitespace())
-                captures.Add(StringTable.GetCachedString267());
-
-            return captures.Count == 0 ?
-                StringTable.GetCachedString497() :
-                string.Join(StringTable.GetCachedString268(), captures.ToArray());
         }
     }
 }

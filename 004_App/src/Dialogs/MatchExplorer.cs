@@ -42,12 +42,7 @@ namespace Dialogs
                 hregex.Text = instance.Title;
                 hregex.SelectRange (0, hregex.Text.Length);
                 patternEditor.Text = instance.Description;
-                HostToolbar.IgnoreCase = instance.Options.IgnoreCase;
-                HostToolbar.IgnorePatternWhitespace = instance.Options.IgnorePatternWhitespace;
-                HostToolbar.ExplicitCapture = instance.Options.ExplicitCapture;
-                HostToolbar.Singleline = instance.Options.Singleline;
-                HostToolbar.Multiline = instance.Options.Multiline;
-                HostToolbar.EcmaScript = instance.Options.EcmaScript;
+                RestoreOptions (instance.Options);
                 // Loading the fields above fires the changed handlers, which mark the panel dirty;
                 // this clears that so a freshly restored session starts clean.
                 SetDirty (false);
@@ -78,13 +73,7 @@ namespace Dialogs
             // Writes the current toolbar options, pattern and sample text to FilePath before the
             // base class clears the dirty state, so the flag is cleared only after the save call
             // returns.
-            var file = SettingsFile.CreateWithKind (Flag.MatchTest);
-            file.Options.IgnoreCase = HostToolbar.IgnoreCase;
-            file.Options.Multiline = HostToolbar.Multiline;
-            file.Options.Singleline = HostToolbar.Singleline;
-            file.Options.ExplicitCapture = HostToolbar.ExplicitCapture;
-            file.Options.IgnorePatternWhitespace = HostToolbar.IgnorePatternWhitespace;
-            file.Options.EcmaScript = HostToolbar.EcmaScript;
+            var file = CreateSettings (Flag.MatchTest);
             file.Title = hregex.Text;
             file.Description = patternEditor.Text;
             file.SaveToFile (FilePath);
@@ -93,15 +82,7 @@ namespace Dialogs
 
         public override void OnFilePathChanged (string text)
         {
-            // Empty or whitespace-only text leaves the pattern untouched and does not take focus.
-            if (string.IsNullOrWhiteSpace (text))
-                return;
-            hregex.Focus ();
-            int p = hregex.SelectionStart;
-            // Inserts at the caret of the pattern editor, then places the caret just after the
-            // inserted text with nothing selected.
-            hregex.Text = hregex.Text.Insert (p, text);
-            hregex.SelectRange (p + text.Length, 0);
+            InsertAtCaret (hregex, text);
         } //OnFilePathChanged
 
         public override void OnClosing () { }

@@ -55,12 +55,7 @@ namespace Dialogs
         /// </summary>
         public override void OnFilePathChanged(string text)
         {
-            if (string.IsNullOrWhiteSpace(text))
-                return;
-            textEditor.Focus();
-            int p = textEditor.SelectionStart;
-            textEditor.Text = textEditor.Text.Insert(p, text);
-            textEditor.SelectRange(p + text.Length, 0);
+            InsertAtCaret(textEditor, text);
         }
 
         private void textEditor_TextChanged(object sender, EventArgs e)

@@ -70,12 +70,7 @@ namespace Dialogs
         /// </summary>
         public override void OnFilePathChanged(string text)
         {
-            if (string.IsNullOrWhiteSpace(text))
-                return;
-            patternBox.Focus();
-            int p = patternBox.SelectionStart;
-            patternBox.Text = patternBox.Text.Insert(p, text);
-            patternBox.SelectRange(p + text.Length, 0);
+            InsertAtCaret(patternBox, text);
         }
 
         private void OnMatchesFound(DocumentView view, Match[] matches, string[] groupNames, string[] lines, TimeSpan elapsed)

@@ -232,6 +232,21 @@ namespace App.Shell
         }
 
         /// <summary>
+        /// Inserts text at the caret of an editor, then places the caret just after the inserted
+        /// text with nothing selected.
+        /// </summary>
+        protected static void InsertAtCaret(CodeEditorControl editor, string text)
+        {
+            // Empty or whitespace-only text leaves the editor untouched and does not take focus.
+            if (string.IsNullOrWhiteSpace(text))
+                return;
+            editor.Focus();
+            int p = editor.SelectionStart;
+            editor.Text = editor.Text.Insert(p, text);
+            editor.SelectRange(p + text.Length, 0);
+        }
+
+        /// <summary>
         /// Takes a saved file's regex options into the document's toolbar.
         /// </summary>
         protected void RestoreOptions(ViewOptions options)

@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Security.Cryptography;
 using System.Text;
 using MimeLookup;
 using Xunit;
@@ -9,17 +9,24 @@ namespace Workbench.Tests.MimeLookup
     public class MimeAndCipherTests
     {
         [Fact]
-        public void CipherGivesTheZeroPaddedDataBackOnlyUnderItsPassword()
+        public void CipherGivesTheExactDataBackOnlyUnderItsPasswordAndNeverRepeatsACiphertext()
         {
-            var data = Encoding.UTF8.GetBytes("pattern");
+            var data = Encoding.UTF8.GetBytes("pattern\0");
             byte[] encrypted;
             using (var cipher = new PasswordCipher("secret"))
             {
                 encrypted = cipher.Encrypt(data);
-                Assert.Equal(data.Concat(new byte[16 - data.Length]), cipher.Decrypt(encrypted));
+                Assert.NotEqual(encrypted, cipher.Encrypt(data));
             }
+            using (var same = new PasswordCipher("secret"))
+                Assert.Equal(data, same.Decrypt(encrypted));
             using (var other = new PasswordCipher("another"))
-                Assert.NotEqual(data, other.Decrypt(encrypted).Take(data.Length));
+            {
+                byte[] decrypted = null;
+                try { decrypted = other.Decrypt(encrypted); }
+                catch (CryptographicException) { }
+                Assert.NotEqual(data, decrypted);
+            }
         }
 
         [Fact]

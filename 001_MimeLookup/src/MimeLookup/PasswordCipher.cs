@@ -6,14 +6,21 @@ namespace MimeLookup
 {
     internal class PasswordCipher : IDisposable
     {
-        private static readonly byte[] Salt = {0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00};
+        // Each message gets its own random salt, written before the ciphertext, so no two share a key and IV.
+        private const int SaltSize = 16;
+        private readonly string password;
         private Rijndael rijndael;
 
         public PasswordCipher(string password)
         {
+            this.password = password;
             rijndael = Rijndael.Create();
-            rijndael.Padding = PaddingMode.Zeros;
-            using (var rfcDerive = new Rfc2898DeriveBytes(password, Salt))
+            rijndael.Padding = PaddingMode.PKCS7;
+        }
+
+        private void DeriveKey(byte[] salt)
+        {
+            using (var rfcDerive = new Rfc2898DeriveBytes(password, salt))
             {
                 rijndael.Key = rfcDerive.GetBytes(rijndael.KeySize / 8);
                 rijndael.IV = rfcDerive.GetBytes(rijndael.BlockSize / 8);
@@ -22,10 +29,15 @@ namespace MimeLookup
 
         public byte[] Encrypt(byte[] data)
         {
+            var salt = new byte[SaltSize];
+            using (var random = RandomNumberGenerator.Create())
+                random.GetBytes(salt);
+            DeriveKey(salt);
             using (var transform = rijndael.CreateEncryptor())
             using (var memoryStream = new MemoryStream())
             using (var cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write))
             {
+                memoryStream.Write(salt, 0, salt.Length);
                 cryptoStream.Write(data, 0, data.Length);
                 cryptoStream.FlushFinalBlock();
                 memoryStream.Position = 0;
@@ -37,11 +49,14 @@ namespace MimeLookup
 
         public byte[] Decrypt(byte[] data)
         {
+            var salt = new byte[SaltSize];
+            Array.Copy(data, salt, SaltSize);
+            DeriveKey(salt);
             using (var transform = rijndael.CreateDecryptor())
             using (var memoryStream = new MemoryStream())
             using (var cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write))
             {
-                cryptoStream.Write(data, 0, data.Length);
+                cryptoStream.Write(data, SaltSize, data.Length - SaltSize);
                 cryptoStream.FlushFinalBlock();
                 memoryStream.Position = 0;
                 var buffer = new byte[memoryStream.Length];
@@ -52,9 +67,11 @@ namespace MimeLookup
 
         public static byte[] ComputeSha1(string text)
         {
-            var sha1 = new SHA1CryptoServiceProvider();
-            var buffer = System.Text.Encoding.UTF8.GetBytes(text);
-            return sha1.ComputeHash(buffer);
+            using (var sha1 = new SHA1CryptoServiceProvider())
+            {
+                var buffer = System.Text.Encoding.UTF8.GetBytes(text);
+                return sha1.ComputeHash(buffer);
+            }
         }
 
         public void Dispose()

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Net;
+using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using System.Reflection;
@@ -105,8 +106,8 @@ namespace AppUpdater
 
             try
             {
-                // If the update file does not exist, download it.
-                if (!File.Exists(updateFilename))
+                // If the update file does not exist, or is not the one the manifest describes, download it.
+                if (!File.Exists(updateFilename) || !IsValidDownload(updateFilename, Form.GetUpdateInfo()))
                 {
                     // If the setup directory doesn't exist, create it before we attempt to download the update.
                     if (!Directory.Exists(Form.GetUpdateSource().SourceUrl()))
@@ -210,6 +211,10 @@ namespace AppUpdater
             // If not cancelled, begin process of validating and copying the file.
             if (!worker.CancellationPending)
             {
+                // A download whose length or checksum differs from the signed manifest's is refused, not run.
+                if (!IsValidDownload(tempFilename, Form.GetUpdateInfo()))
+                    throw new InvalidDataException("The downloaded update does not match the update manifest.");
+
                 // Copy over the update file and overwrite any existing copy in the process.
                 File.Copy(tempFilename, updateFilename, true);
 
@@ -227,6 +232,17 @@ namespace AppUpdater
             }
         }
         
+        /// <summary>True when the file has the length and the SHA-256 checksum (hex) that the signed manifest gives.</summary>
+        internal static bool IsValidDownload(string fileName, ReleaseInfo info)
+        {
+            using (var file = File.OpenRead(fileName))
+            using (var sha256 = SHA256.Create())
+            {
+                return file.Length == info.FileSize && string.Equals(
+                    BitConverter.ToString(sha256.ComputeHash(file)).Replace("-", string.Empty), info.Checksum, StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
         private string FormatByteLength(long byteCount)
         {
             if (byteCount == 0) return "0.0B";

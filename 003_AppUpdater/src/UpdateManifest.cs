@@ -65,13 +65,20 @@ namespace AppUpdater
             using (var mem = new MemoryStream(data))
             {
                 BinaryReader r = new BinaryReader(mem);
-                if (r.ReadUInt32() != magic) return null;
-                if (r.ReadUInt32() != formatVersion) return null;
+                byte[] signature, checksum;
+                try
+                {
+                    if (r.ReadUInt32() != magic) return null;
+                    if (r.ReadUInt32() != formatVersion) return null;
 
-                int signatureLength = r.ReadInt32();
-                byte[] signature = r.ReadBytes(signatureLength);
-                int checksumLength = r.ReadInt32();
-                byte[] checksum = r.ReadBytes(checksumLength);
+                    int signatureLength = r.ReadInt32();
+                    signature = r.ReadBytes(signatureLength);
+                    int checksumLength = r.ReadInt32();
+                    checksum = r.ReadBytes(checksumLength);
+                }
+                // A file cut short, or with a negative length, is as invalid as one with a wrong signature.
+                catch (EndOfStreamException) { return null; }
+                catch (ArgumentOutOfRangeException) { return null; }
 
                 string rsaKey = ReadPublicKey();
 
@@ -83,19 +90,23 @@ namespace AppUpdater
 
         private static byte[] SignData(string rsaKey, byte[] data)
         {
-            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
-            SHA512 sha512 = new SHA512CryptoServiceProvider();
-            rsa.FromXmlString(rsaKey);
-            return rsa.SignData(data, sha512);
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider())
+            using (SHA512 sha512 = new SHA512CryptoServiceProvider())
+            {
+                rsa.FromXmlString(rsaKey);
+                return rsa.SignData(data, sha512);
+            }
         }
   
         private static bool VerifySignature(string rsaKey, byte[] data, byte[] signature)
         {
-            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
-            SHA512 sha512 = new SHA512CryptoServiceProvider();
-            rsa.FromXmlString(rsaKey);
-            byte[] hash = sha512.ComputeHash(data);
-            return rsa.VerifyHash(hash, CryptoConfig.MapNameToOID("SHA512"), signature);
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider())
+            using (SHA512 sha512 = new SHA512CryptoServiceProvider())
+            {
+                rsa.FromXmlString(rsaKey);
+                byte[] hash = sha512.ComputeHash(data);
+                return rsa.VerifyHash(hash, CryptoConfig.MapNameToOID("SHA512"), signature);
+            }
         }
 
         private static UpdateManifest Deserialize(byte[] data)

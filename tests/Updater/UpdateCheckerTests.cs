@@ -69,6 +69,24 @@ namespace Workbench.Tests.Updater
         }
 
         [Fact]
+        public void DownloadedPackageMustMatchTheManifestsLengthAndChecksum()
+        {
+            var checker = Checker("1.2.0.0", address);
+            Assert.True(checker.Download());
+            var release = checker.FindLatestRelease();
+            string file = Path.Combine(folder, release.DownloadUrl);
+            new WebClient().DownloadFile(address + "/download.php?i=" + release.Title, file);
+            Assert.True(DownloadPanel.IsValidDownload(file, release));
+
+            byte[] bytes = File.ReadAllBytes(file);
+            bytes[bytes.Length / 2] ^= 0x01;
+            File.WriteAllBytes(file, bytes);
+            Assert.False(DownloadPanel.IsValidDownload(file, release));
+            File.WriteAllBytes(file, new byte[0]);
+            Assert.False(DownloadPanel.IsValidDownload(file, release));
+        }
+
+        [Fact]
         public void ManifestChangedInTransitIsRefused()
         {
             int port = FreePort();

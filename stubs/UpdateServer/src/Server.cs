@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using AppUpdater;
@@ -46,7 +47,8 @@ namespace UpdateServer
             var items = list.Releases.Select(r => new ReleaseInfo
             {
                 Title = r.Title, Version = r.Version, MinVersion = r.MinVersion, MaxVersion = r.MaxVersion,
-                ReleaseNotes = r.Notes, DownloadUrl = Path.GetFileName(r.Package), FileSize = new FileInfo(PackagePath(r)).Length
+                ReleaseNotes = r.Notes, DownloadUrl = Path.GetFileName(r.Package), FileSize = new FileInfo(PackagePath(r)).Length,
+                Checksum = Checksum(r)
             });
             manifest = new UpdateManifest(new[] { new ManifestNode { Name = list.Channel, Items = items.ToArray() } }).ToSignedBytes(privateKeyXml);
         }
@@ -93,6 +95,13 @@ namespace UpdateServer
         private string PackagePath(Release release)
         {
             return Path.Combine(folder, release.Package);
+        }
+
+        /// <summary>The package's SHA-256 in hex, which DownloadPanel checks the download against.</summary>
+        private string Checksum(Release release)
+        {
+            using (var sha256 = SHA256.Create())
+                return BitConverter.ToString(sha256.ComputeHash(File.ReadAllBytes(PackagePath(release)))).Replace("-", string.Empty);
         }
     }
 }

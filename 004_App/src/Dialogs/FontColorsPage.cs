@@ -320,7 +320,7 @@ namespace Dialogs
 			{
 				cboFontName.Items.Clear();
 
-				var installedFonts = new System.Drawing.Text.InstalledFontCollection();
+				using (var installedFonts = new System.Drawing.Text.InstalledFontCollection())
 				foreach (FontFamily fontFamily in installedFonts.Families)
 				{
 					cboFontName.Items.Add(fontFamily.Name);
@@ -511,7 +511,13 @@ namespace Dialogs
 			}
 
 			// render the preview
+			Font previous = lblPreview.Font;
 			lblPreview.Font = font;
+			// The label keeps its font when the new one is equal to it; the font it no longer holds is
+			// released, unless it is the one inherited from the panel.
+			Font unused = lblPreview.Font == font ? previous : font;
+			if (unused != pnlPreview.Font)
+				unused.Dispose();
 			lblPreview.ForeColor = fore;
 			lblPreview.BackColor = color;
 		}

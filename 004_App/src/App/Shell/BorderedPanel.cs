@@ -30,7 +30,8 @@ namespace App.Shell
     #region Overridden methods
     protected override void OnPaint (PaintEventArgs e)
     {
-    Pen pen = new Pen(borderColor,1f);
+    using (Pen pen = new Pen(borderColor,1f))
+    {
 
     if (borders.TopBorder ())
     e.Graphics.DrawLine (pen,0,0,Width,0);
@@ -46,6 +47,7 @@ namespace App.Shell
 
     if (borders.LeftBorder ())
     e.Graphics.DrawLine (pen,0,0,0,Height);
+    }
     }
     #endregion
     #region Methods

@@ -8,7 +8,8 @@ namespace App.Shell
 	/// <summary>highlights the bounds of the match that starts or ends at the caret</summary>
     internal sealed class BracketRenderer : IBackgroundRenderer
 	{
-        public static readonly System.Windows.Media.Color DefaultColor;
+        // The bracket-match background of ColorItemCatalog, used until SetHighlightColor is called.
+        public static readonly System.Windows.Media.Color DefaultColor = System.Windows.Media.Color.FromRgb(0xDB, 0xE0, 0xCC);
         private readonly CodeEditorControl _houtput; 
         private BracketNode caretStartMatch;
         private BracketNode caretEndMatch;

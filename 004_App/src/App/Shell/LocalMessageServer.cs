@@ -138,10 +138,18 @@ namespace App.Shell
             }
 
             var source = (TcpListener)ar.AsyncState;
-            var client = source.EndAcceptTcpClient(ar);
-            // The next accept is started before the current client is handled, so a slow client
-            // does not block new connections.
-            source.BeginAcceptTcpClient(this.AcceptCallback, source);
+            TcpClient client = null;
+            try
+            {
+                // The next accept is started before the current client is handled, so a slow client
+                // does not block new connections; it is started too when this accept failed.
+                try { client = source.EndAcceptTcpClient(ar); }
+                finally { source.BeginAcceptTcpClient(this.AcceptCallback, source); }
+            }
+            // Stop closed the listener after the check above, or this accept failed: the client, if
+            // one was accepted, is let go.
+            catch (SocketException) { client?.Close(); return; }
+            catch (InvalidOperationException) { client?.Close(); return; }
 
             try
             {

@@ -19,7 +19,8 @@ namespace App.Shell
             {
                 Rectangle bounds = new Rectangle(0, 0, width, height);
 
-                graphics.FillRectangle(new SolidBrush(background), bounds);
+                using (SolidBrush brush = new SolidBrush(background))
+                    graphics.FillRectangle(brush, bounds);
 
                 // Each half is truncated separately, e.g. width 101 and image width 50 gives 50 -
                 // 25 = 25.
@@ -43,9 +44,11 @@ namespace App.Shell
         public static Image LoadImage(Assembly assembly, string name)
         {
             using (Stream stream = assembly.GetManifestResourceStream(name))
+            using (Image image = Image.FromStream(stream))
             {
-                // The stream is disposed on return while the image was read from it.
-                return Image.FromStream(stream);
+                // A copy is returned: an image read from a stream needs the stream open, and this one
+                // is disposed on return.
+                return new Bitmap(image);
             }
         }
 

@@ -17,7 +17,7 @@ namespace Workbench.Tests.MimeLookup
 
         private static string Keys(PathStep step, QueryScope scope)
         {
-            return string.Join(",", step.aer(Context, scope).Select(item => item.uu().xj()));
+            return string.Join(",", step.Run(Context, scope).Select(item => item.GetKey().ToDottedString()));
         }
 
         [Fact]
@@ -44,8 +44,8 @@ namespace Workbench.Tests.MimeLookup
         public void UnionYieldsTheLeftItemsThenTheUnseenRightOnes()
         {
             var union = new UnionStep(new PrefixAxisStep("subtree", A), new BoundedAxisStep("before", A1, false));
-            Assert.Equal("1.1,1.1.1,1.1.2.1,1", string.Join(",", union.aer(new QueryScope(Root), Context).Select(item => item.uu().xj())));
-            Assert.Throws<NotSupportedException>(() => union.aer(Context, new QueryScope(Root)).ToList());
+            Assert.Equal("1.1,1.1.1,1.1.2.1,1", string.Join(",", union.Run(new QueryScope(Root), Context).Select(item => item.GetKey().ToDottedString())));
+            Assert.Throws<NotSupportedException>(() => union.Run(Context, new QueryScope(Root)).ToList());
         }
 
         [Fact]

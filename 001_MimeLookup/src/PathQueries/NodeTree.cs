@@ -22,7 +22,7 @@ namespace MimeLookup
     /// <summary>
     /// The node's key under root: 1 for root, then the 1-based position at each level (1.3.2).
     /// </summary>
-    internal NodeKey xe(TreeNode root)
+    internal NodeKey GetKey(TreeNode root)
     {
       var path = new List<int>();
       for (var node = this; node != root; node = node.Parent)
@@ -55,7 +55,7 @@ namespace MimeLookup
     /// <summary>
     /// The levels joined by dots, so a descendant's text starts with its ancestor's.
     /// </summary>
-    internal string xj() { return string.Join(".", _path); }
+    internal string ToDottedString() { return string.Join(".", _path); }
   }
 
   /// <summary>
@@ -67,7 +67,7 @@ namespace MimeLookup
 
     public NodeValue(bool marked) { _marked = marked; }
 
-    internal bool vn() { return _marked; }
+    internal bool IsMarked() { return _marked; }
   }
 
   /// <summary>
@@ -86,16 +86,16 @@ namespace MimeLookup
       _links = new[] { next };
     }
 
-    internal NodeKey uu() { return _key; }
+    internal NodeKey GetKey() { return _key; }
 
     /// <summary>
     /// True at and past the scope's end node.
     /// </summary>
-    internal bool uq(QueryScope scope) { return scope.End != null && _key.CompareTo(scope.End.xe(scope.tm())) >= 0; }
+    internal bool IsAtOrPastEnd(QueryScope scope) { return scope.End != null && _key.CompareTo(scope.End.GetKey(scope.GetRoot())) >= 0; }
 
-    internal NodeKey[] us() { return _links; }
+    internal NodeKey[] GetLinks() { return _links; }
 
-    internal NodeValue uv() { return _value; }
+    internal NodeValue GetValue() { return _value; }
   }
 
   /// <summary>
@@ -121,7 +121,7 @@ namespace MimeLookup
       End = end;
     }
 
-    internal TreeNode tm() { return _root; }
+    internal TreeNode GetRoot() { return _root; }
 
     QueryScope IRootContext.Scope { get { return this; } }
   }
@@ -137,26 +137,26 @@ namespace MimeLookup
     public QueryContext(TreeNode root)
     {
       var nodes = InDocumentOrder(root).ToList();
-      var keys = nodes.Select(node => node.xe(root)).ToList();
+      var keys = nodes.Select(node => node.GetKey(root)).ToList();
       for (var i = 0; i < nodes.Count; i++)
         _items.Add(new NodeItem(keys[i], new NodeValue(nodes[i].Marked), i + 1 < keys.Count ? keys[i + 1] : null));
     }
 
     private static IEnumerable<TreeNode> InDocumentOrder(TreeNode node) { return new[] { node }.Concat(node.Children.SelectMany(InDocumentOrder)); }
 
-    internal IEnumerable<NodeItem> rv(QueryScope scope, int direction) { return direction < 0 ? Enumerable.Reverse(_items) : _items; }
+    internal IEnumerable<NodeItem> GetItems(QueryScope scope, int direction) { return direction < 0 ? Enumerable.Reverse(_items) : _items; }
 
     /// <summary>
     /// The first item at (when inclusive) or past the key in the direction; null when there is none.
     /// </summary>
-    internal NodeItem rv(QueryScope scope, NodeKey key, bool inclusive, int direction)
+    internal NodeItem FindFirst(QueryScope scope, NodeKey key, bool inclusive, int direction)
     {
-      return rv(scope, direction).FirstOrDefault(item => item.uu().CompareTo(key) * direction > 0 || inclusive && item.uu().CompareTo(key) == 0);
+      return GetItems(scope, direction).FirstOrDefault(item => item.GetKey().CompareTo(key) * direction > 0 || inclusive && item.GetKey().CompareTo(key) == 0);
     }
 
     /// <summary>
     /// The item a link leads to; null for a null link.
     /// </summary>
-    internal NodeItem rv(NodeKey link) { return link == null ? null : _items.FirstOrDefault(item => item.uu().CompareTo(link) == 0); }
+    internal NodeItem FollowLink(NodeKey link) { return link == null ? null : _items.FirstOrDefault(item => item.GetKey().CompareTo(link) == 0); }
   }
 }

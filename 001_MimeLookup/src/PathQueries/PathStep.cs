@@ -13,12 +13,12 @@ namespace PathQueries
 
     protected PathStep(string name) { _name = name; }
 
-    internal string aer() { return _name; }
+    internal string GetName() { return _name; }
 
     /// <summary>
     /// The step of the named axis for one operand node.
     /// </summary>
-    internal static PathStep aer(string name, TreeNode operand)
+    internal static PathStep Create(string name, TreeNode operand)
     {
       switch (name)
       {
@@ -30,9 +30,9 @@ namespace PathQueries
       }
     }
 
-    internal IEnumerable<NodeItem> aer(QueryContext context, QueryScope scope) { return Evaluate(context, scope); }
+    internal IEnumerable<NodeItem> Run(QueryContext context, QueryScope scope) { return Evaluate(context, scope); }
 
-    internal IEnumerable<NodeItem> aer(IRootContext root, QueryContext context) { return Evaluate(root, context); }
+    internal IEnumerable<NodeItem> Run(IRootContext root, QueryContext context) { return Evaluate(root, context); }
 
     internal abstract IEnumerable<NodeItem> Evaluate(QueryContext context, QueryScope scope);
 
@@ -47,8 +47,8 @@ namespace PathQueries
   /// </summary>
   internal class NodeEqualityComparer : IEqualityComparer<NodeItem>
   {
-    public bool Equals(NodeItem x, NodeItem y) { return x.uu().CompareTo(y.uu()) == 0; }
+    public bool Equals(NodeItem x, NodeItem y) { return x.GetKey().CompareTo(y.GetKey()) == 0; }
 
-    public int GetHashCode(NodeItem item) { return item.uu().xj().GetHashCode(); }
+    public int GetHashCode(NodeItem item) { return item.GetKey().ToDottedString().GetHashCode(); }
   }
 }

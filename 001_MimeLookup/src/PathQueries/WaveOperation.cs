@@ -14,7 +14,7 @@ namespace PathQueries
     {
       // Distinct drops repeated operands, so each one is evaluated once. Duplicate results coming
       // from different operands are still yielded.
-      foreach (var operand in _operands.Distinct()) { foreach (var lineage in PathStep.aer(aer(), operand).aer(depObj, loopParameter))  yield return lineage; }
+      foreach (var operand in _operands.Distinct()) { foreach (var lineage in PathStep.Create(GetName(), operand).Run(depObj, loopParameter))  yield return lineage; }
     }
   }
 
@@ -32,11 +32,11 @@ namespace PathQueries
 
     internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
     {
-      var otherXid = _other.xe(loopParameter.tm());
+      var otherXid = _other.GetKey(loopParameter.GetRoot());
 
-      foreach (var lineage in depObj.rv(loopParameter, 1))
+      foreach (var lineage in depObj.GetItems(loopParameter, 1))
       {
-        var compared = lineage.uu().CompareTo(otherXid);
+        var compared = lineage.GetKey().CompareTo(otherXid);
 
         // The walk stops at the first item that compares as exactly 1 against the reference key.
         // When the bound is exclusive, it also stops at an item equal to that key.
@@ -44,7 +44,7 @@ namespace PathQueries
           break;
 
         // This ends the whole sequence, not just the current item.
-        if (lineage.uq(loopParameter))
+        if (lineage.IsAtOrPastEnd(loopParameter))
           yield break;
 
         yield return lineage;
@@ -60,9 +60,9 @@ namespace PathQueries
 
     internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
     {
-      var otherXid = _other.xe(loopParameter.tm());
+      var otherXid = _other.GetKey(loopParameter.GetRoot());
 
-      return depObj.rv(loopParameter, 1).Where(vessel => vessel.uu().CompareTo(otherXid) != 0);
+      return depObj.GetItems(loopParameter, 1).Where(vessel => vessel.GetKey().CompareTo(otherXid) != 0);
     }
   }
 
@@ -84,8 +84,8 @@ namespace PathQueries
 
     internal override IEnumerable<NodeItem> Evaluate(IRootContext pInvocation, QueryContext loopParameter)
     {
-      var lhsLineages = _left.aer(pInvocation, loopParameter);
-      var rhsLineages = _right.aer(pInvocation, loopParameter);
+      var lhsLineages = _left.Run(pInvocation, loopParameter);
+      var rhsLineages = _right.Run(pInvocation, loopParameter);
       // Union yields the left items first and then the right items not already seen, with equality
       // decided by NodeEqualityComparer.
       return lhsLineages.Union(rhsLineages, new NodeEqualityComparer());
@@ -100,21 +100,21 @@ namespace PathQueries
 
     internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
     {
-      var otherXid = _other.xe(loopParameter.tm());
-      var current = depObj.rv(loopParameter, otherXid, true, 1);
-      var needle = otherXid.xj();
+      var otherXid = _other.GetKey(loopParameter.GetRoot());
+      var current = depObj.FindFirst(loopParameter, otherXid, true, 1);
+      var needle = otherXid.ToDottedString();
 
       while (current != null)
       {
-        if (!current.uu().xj().StartsWith(needle))
+        if (!current.GetKey().ToDottedString().StartsWith(needle))
           break;
 
         // Items failing this check are skipped, but the walk continues past them.
-        if (!current.uv().vn())
+        if (!current.GetValue().IsMarked())
           yield return current;
 
         // Only the first entry is followed. A null result ends the loop.
-        current = depObj.rv(current.us()[0]);
+        current = depObj.FollowLink(current.GetLinks()[0]);
       }
     }
   }

@@ -10,11 +10,11 @@ namespace PathQueries
 
     public DistinctNodesStep(string name, IEnumerable<TreeNode> operands) : base(name) { _operands = operands; }
 
-    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext context, QueryScope scope)
     {
       // Distinct drops repeated operands, so each one is evaluated once. Duplicate results coming
       // from different operands are still yielded.
-      foreach (var operand in _operands.Distinct()) { foreach (var lineage in PathStep.Create(GetName(), operand).Run(depObj, loopParameter))  yield return lineage; }
+      foreach (var operand in _operands.Distinct()) { foreach (var item in PathStep.Create(GetName(), operand).Run(context, scope))  yield return item; }
     }
   }
 
@@ -30,13 +30,13 @@ namespace PathQueries
       _inclusive = inc;
     }
 
-    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext context, QueryScope scope)
     {
-      var otherXid = _other.GetKey(loopParameter.GetRoot());
+      var otherKey = _other.GetKey(scope.GetRoot());
 
-      foreach (var lineage in depObj.GetItems(loopParameter, 1))
+      foreach (var item in context.GetItems(scope, 1))
       {
-        var compared = lineage.GetKey().CompareTo(otherXid);
+        var compared = item.GetKey().CompareTo(otherKey);
 
         // The walk stops at the first item that compares as exactly 1 against the reference key.
         // When the bound is exclusive, it also stops at an item equal to that key.
@@ -44,10 +44,10 @@ namespace PathQueries
           break;
 
         // This ends the whole sequence, not just the current item.
-        if (lineage.IsAtOrPastEnd(loopParameter))
+        if (item.IsAtOrPastEnd(scope))
           yield break;
 
-        yield return lineage;
+        yield return item;
       }
     }
   }
@@ -58,11 +58,11 @@ namespace PathQueries
 
     public ExceptSelfStep(string name, TreeNode other) : base(name) { _other = other; }
 
-    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext context, QueryScope scope)
     {
-      var otherXid = _other.GetKey(loopParameter.GetRoot());
+      var otherKey = _other.GetKey(scope.GetRoot());
 
-      return depObj.GetItems(loopParameter, 1).Where(vessel => vessel.GetKey().CompareTo(otherXid) != 0);
+      return context.GetItems(scope, 1).Where(item => item.GetKey().CompareTo(otherKey) != 0);
     }
   }
 
@@ -80,15 +80,15 @@ namespace PathQueries
     /// <summary>
     /// This overload always throws. Callers must use the IRootContext overload.
     /// </summary>
-    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter) { throw new System.NotSupportedException(); }
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext context, QueryScope scope) { throw new System.NotSupportedException(); }
 
-    internal override IEnumerable<NodeItem> Evaluate(IRootContext pInvocation, QueryContext loopParameter)
+    internal override IEnumerable<NodeItem> Evaluate(IRootContext root, QueryContext context)
     {
-      var lhsLineages = _left.Run(pInvocation, loopParameter);
-      var rhsLineages = _right.Run(pInvocation, loopParameter);
+      var leftItems = _left.Run(root, context);
+      var rightItems = _right.Run(root, context);
       // Union yields the left items first and then the right items not already seen, with equality
       // decided by NodeEqualityComparer.
-      return lhsLineages.Union(rhsLineages, new NodeEqualityComparer());
+      return leftItems.Union(rightItems, new NodeEqualityComparer());
     }
   }
 
@@ -98,11 +98,11 @@ namespace PathQueries
 
     public PrefixAxisStep(string name, TreeNode other) : base(name) { _other = other; }
 
-    internal override IEnumerable<NodeItem> Evaluate(QueryContext depObj, QueryScope loopParameter)
+    internal override IEnumerable<NodeItem> Evaluate(QueryContext context, QueryScope scope)
     {
-      var otherXid = _other.GetKey(loopParameter.GetRoot());
-      var current = depObj.FindFirst(loopParameter, otherXid, true, 1);
-      var needle = otherXid.ToDottedString();
+      var otherKey = _other.GetKey(scope.GetRoot());
+      var current = context.FindFirst(scope, otherKey, true, 1);
+      var needle = otherKey.ToDottedString();
 
       while (current != null)
       {
@@ -114,7 +114,7 @@ namespace PathQueries
           yield return current;
 
         // Only the first entry is followed. A null result ends the loop.
-        current = depObj.FollowLink(current.GetLinks()[0]);
+        current = context.FollowLink(current.GetLinks()[0]);
       }
     }
   }

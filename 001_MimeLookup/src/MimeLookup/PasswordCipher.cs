@@ -69,8 +69,7 @@ namespace MimeLookup
         {
             using (var sha1 = new SHA1CryptoServiceProvider())
             {
-                var buffer = System.Text.Encoding.UTF8.GetBytes(text);
-                return sha1.ComputeHash(buffer);
+                return sha1.ComputeHash(System.Text.Encoding.UTF8.GetBytes(text));
             }
         }
 

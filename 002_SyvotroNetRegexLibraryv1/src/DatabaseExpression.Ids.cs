@@ -4,7 +4,7 @@ namespace Syvotro.NetRegex.Library.v1
 
     public partial class DatabaseExpression
     {
-        private NrGuid rs;
-        private NrGuid rt;
+        private NrGuid id;
+        private NrGuid folderId;
     }
 }

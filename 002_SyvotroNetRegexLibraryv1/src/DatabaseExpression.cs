@@ -21,13 +21,13 @@ namespace Syvotro.NetRegex.Library.v1
 
         [IPadIgnoreProperty]
         public NrGuid Id {
-            get { return rs; }
-            set { rs = value; }
+            get { return id; }
+            set { id = value; }
         }
 
         public NrGuid FolderId {
-            get { return rt; }
-            set { rt = value; }
+            get { return folderId; }
+            set { folderId = value; }
         }
 
         public String Name {

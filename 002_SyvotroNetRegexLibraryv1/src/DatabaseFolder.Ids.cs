@@ -4,7 +4,7 @@ namespace Syvotro.NetRegex.Library.v1
 
     public partial class DatabaseFolder
     {
-        private NrGuid rj;
-        private NrGuid rk;
+        private NrGuid id;
+        private NrGuid parentId;
     }
 }

@@ -20,13 +20,13 @@ namespace Syvotro.NetRegex.Library.v1
 
         [IPadIgnoreProperty]
         public NrGuid Id {
-            get { return rj; }
-            set { rj = value; }
+            get { return id; }
+            set { id = value; }
         }
 
         public NrGuid ParentId {
-            get { return rk; }
-            set { rk = value; }
+            get { return parentId; }
+            set { parentId = value; }
         }
 
         public String Name {

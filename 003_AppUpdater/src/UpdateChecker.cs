@@ -57,25 +57,25 @@ namespace AppUpdater
         {
             using ( MemoryStream data = new MemoryStream () )
             {
-                DateTime tm = DateTime.UtcNow; ;
+                DateTime now = DateTime.UtcNow;
                 String url = String.Format ( UiStrings.GetText47 (), this.installAddress, this.address, this.version.ToString () );
 
                 try
                 {
                     HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( url );
                     webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-                    webRequest.Credentials = new NetworkCredential ( tm.ToString ( UiStrings.GetText9 () ), tm.ToString ( UiStrings.GetText10 () ) );
+                    webRequest.Credentials = new NetworkCredential ( now.ToString ( UiStrings.GetText9 () ), now.ToString ( UiStrings.GetText10 () ) );
 
                     webRequest.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback ( ( object sndr, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors ) =>
                         {
                             return sslPolicyErrors == SslPolicyErrors.None;
                         } );
 
-                    HttpWebResponse filesStream = ( HttpWebResponse )webRequest.GetResponse ();
+                    HttpWebResponse response = ( HttpWebResponse )webRequest.GetResponse ();
 
                     try
                     {
-                        using ( Stream httpstream = filesStream.GetResponseStream () )
+                        using ( Stream httpstream = response.GetResponseStream () )
                         {
                             Byte[] buffer = new Byte[ 4096 ];
 
@@ -90,7 +90,7 @@ namespace AppUpdater
                     }
                     finally
                     {
-                        filesStream.Close ();
+                        response.Close ();
                     }
                 }
                 catch ( Exception e )
@@ -122,29 +122,29 @@ namespace AppUpdater
         {
             try
             {
-                DateTime tm = DateTime.UtcNow; ;
+                DateTime now = DateTime.UtcNow;
                 HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( String.Format ( UiStrings.GetText48 (), this.installAddress, package.Title ) );
 
                 webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-                webRequest.Credentials = new NetworkCredential ( tm.ToString ( UiStrings.GetText9 () ), tm.ToString ( UiStrings.GetText10 () ) );
+                webRequest.Credentials = new NetworkCredential ( now.ToString ( UiStrings.GetText9 () ), now.ToString ( UiStrings.GetText10 () ) );
 
                 webRequest.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback ( ( object sndr, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors ) =>
                     {
                         return sslPolicyErrors == SslPolicyErrors.None;
                     } );
 
-                HttpWebResponse filesStream = ( HttpWebResponse )webRequest.GetResponse ();
+                HttpWebResponse response = ( HttpWebResponse )webRequest.GetResponse ();
 
                 try
                 {
-                    using ( Stream httpstream = filesStream.GetResponseStream () )
+                    using ( Stream httpstream = response.GetResponseStream () )
                     {
                         return new StreamReader ( httpstream, Encoding.UTF8, true ).ReadToEnd ();
                     }
                 }
                 finally
                 {
-                    filesStream.Close ();
+                    response.Close ();
                 }
             }
             catch ( Exception wex )

@@ -101,8 +101,8 @@ namespace AppUpdater
         private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
             worker.ReportProgress(10, 0);
-            string updateFilename = Path.Combine(Form.GetUpdateSource().SourceUrl(), Form.GetUpdateInfo().DownloadUrl);
-            string tempFilename = Path.Combine(Form.GetUpdateSource().SourceUrl(), Guid.NewGuid().ToString().Replace("-", string.Empty) + ".partial");
+            string updateFilename = Path.Combine(Form.GetUpdateSource().DownloadFolder(), Form.GetUpdateInfo().DownloadUrl);
+            string tempFilename = Path.Combine(Form.GetUpdateSource().DownloadFolder(), Guid.NewGuid().ToString().Replace("-", string.Empty) + ".partial");
 
             try
             {
@@ -110,9 +110,9 @@ namespace AppUpdater
                 if (!File.Exists(updateFilename) || !IsValidDownload(updateFilename, Form.GetUpdateInfo()))
                 {
                     // If the setup directory doesn't exist, create it before we attempt to download the update.
-                    if (!Directory.Exists(Form.GetUpdateSource().SourceUrl()))
+                    if (!Directory.Exists(Form.GetUpdateSource().DownloadFolder()))
                     {
-                        Directory.CreateDirectory(Form.GetUpdateSource().SourceUrl());
+                        Directory.CreateDirectory(Form.GetUpdateSource().DownloadFolder());
                     }
 
                     // Download the update package.
@@ -180,7 +180,7 @@ namespace AppUpdater
 
 				// Prepare the web request.
 				var request = (HttpWebRequest)WebRequest.Create(
-					string.Format("{0}/download.php?i={1}", Form.GetUpdateSource().ProductId(), Form.GetUpdateInfo().Title)
+					string.Format("{0}/download.php?i={1}", Form.GetUpdateSource().ServerAddress(), Form.GetUpdateInfo().Title)
 				);
 				request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 				request.Credentials = new NetworkCredential(username, password);

@@ -19,23 +19,23 @@ namespace AppUpdater
         /// <summary>
         /// Конструктор экземпляра контроллера обновления
         /// </summary>
-        public UpdateChecker ( String name, String address, Version version, String way, String arguments )
+        public UpdateChecker ( String name, String channelId, Version version, String manifestPath, String downloadFolder )
         {
-            this.installAddress = UiStrings.GetText46 ();
+            this.serverAddress = UiStrings.GetText46 ();
             this.name = name;
-            this.address = address;
+            this.channelId = channelId;
             this.version = version;
-            this.way = way;
-            this.arguments = arguments;
+            this.manifestPath = manifestPath;
+            this.downloadFolder = downloadFolder;
         }
 
         /// <summary>
         /// Конструктор экземпляра контроллера обновления
         /// </summary>
-        public UpdateChecker ( String name, String address, Version version, String way, String arguments, String majorAddress ) :
-            this ( name, address, version, way, arguments )
+        public UpdateChecker ( String name, String channelId, Version version, String manifestPath, String downloadFolder, String serverAddress ) :
+            this ( name, channelId, version, manifestPath, downloadFolder )
         {
-            this.installAddress = majorAddress;
+            this.serverAddress = serverAddress;
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace AppUpdater
             using ( MemoryStream data = new MemoryStream () )
             {
                 DateTime now = DateTime.UtcNow;
-                String url = String.Format ( UiStrings.GetText47 (), this.installAddress, this.address, this.version.ToString () );
+                String url = String.Format ( UiStrings.GetText47 (), this.serverAddress, this.channelId, this.version.ToString () );
 
                 try
                 {
@@ -99,7 +99,7 @@ namespace AppUpdater
                     return false;
                 }
 
-                UiExtensions.SaveToFile ( data, this.way );
+                UiExtensions.SaveToFile ( data, this.manifestPath );
 
                 return true;
             }
@@ -123,7 +123,7 @@ namespace AppUpdater
             try
             {
                 DateTime now = DateTime.UtcNow;
-                HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( String.Format ( UiStrings.GetText48 (), this.installAddress, package.Title ) );
+                HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( String.Format ( UiStrings.GetText48 (), this.serverAddress, package.Title ) );
 
                 webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
                 webRequest.Credentials = new NetworkCredential ( now.ToString ( UiStrings.GetText9 () ), now.ToString ( UiStrings.GetText10 () ) );
@@ -169,7 +169,7 @@ namespace AppUpdater
         {
             try
             {
-                return UpdateManifest.LoadFromFile ( this.way ).Entries.FirstOrDefault ( prd => prd.Name == this.address ).Items.ToArray ()
+                return UpdateManifest.LoadFromFile ( this.manifestPath ).Entries.FirstOrDefault ( prd => prd.Name == this.channelId ).Items.ToArray ()
                      .Where ( upd => this.version >= upd.ParseMinVersion () && this.version <= upd.ParseMaxVersion () ).ToArray ()
                      .Where ( upd => upd.ParseVersion () > this.version ).ToArray ()
                      .FirstOrDefault ();
@@ -210,23 +210,23 @@ namespace AppUpdater
         /// <summary>
         /// Гетеры свойств
         /// </summary>
-        public String ProductId () { return this.installAddress; }
+        public String ServerAddress () { return this.serverAddress; }
         public String ProductName () { return this.name; }
-        public String ChannelId () { return this.address; }
+        public String ChannelId () { return this.channelId; }
         public Version CurrentVersion () { return this.version; }
-        public String TargetPath () { return this.way; }
-        public String SourceUrl () { return this.arguments; }
+        public String TargetPath () { return this.manifestPath; }
+        public String DownloadFolder () { return this.downloadFolder; }
 
-        private String installAddress;
+        private String serverAddress;
 
         private String name;
 
-        private String address;
+        private String channelId;
 
         private Version version;
 
-        private String way;
+        private String manifestPath;
 
-        private String arguments;
+        private String downloadFolder;
     }
 }

@@ -49,9 +49,9 @@ namespace Workbench.Tests.Updater
             return port;
         }
 
-        private UpdateChecker Checker(string version, string installAddress)
+        private UpdateChecker Checker(string version, string serverAddress)
         {
-            return new UpdateChecker("Workbench", "stable", Version.Parse(version), Path.Combine(folder, "manifest.bin"), folder, installAddress);
+            return new UpdateChecker("Workbench", "stable", Version.Parse(version), Path.Combine(folder, "manifest.bin"), folder, serverAddress);
         }
 
         [Fact]

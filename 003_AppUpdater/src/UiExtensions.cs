@@ -42,7 +42,7 @@ namespace AppUpdater
 			where TControl : Control
 		{
 			return control.InvokeRequired
-				? (TResult)control.Invoke((Delegate)func, (object)(control))
+				? (TResult)control.Invoke(func, control)
 				: func.Invoke(control);
 		}
 		

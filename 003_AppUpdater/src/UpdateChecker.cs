@@ -44,7 +44,7 @@ namespace AppUpdater
         /// <returns></returns>
         public Boolean Download ()
         {
-            return Download ( ( ErrorHandler )null );
+            return Download ( null );
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace AppUpdater
         /// </summary>
         public String FetchReleaseNotes ( ReleaseInfo package )
         {
-            return FetchReleaseNotes ( package, ( ErrorHandler )null );
+            return FetchReleaseNotes ( package, null );
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace AppUpdater
         /// </summary>
         public ReleaseInfo FindLatestRelease ()
         {
-            return FindLatestRelease ( ( ErrorHandler )null );
+            return FindLatestRelease ( null );
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace AppUpdater
         /// </summary>
         public DialogResult ShowUpdateDialog ( ReleaseInfo package )
         {
-            return ShowUpdateDialog ( package, ( ErrorHandler )null );
+            return ShowUpdateDialog ( package, null );
         }
 
         /// <summary>

@@ -33,9 +33,9 @@ namespace AppUpdater
 		/// </summary>
 		private const String Library = "user32.dll";
 		
-		public const Int32 MessageStart = 0x1600;
+		public const Int32 BCM_FIRST = 0x1600;
 
-		public const Int32 MessageStop = 0x1600 + 12;
+		public const Int32 BCM_SETSHIELD = BCM_FIRST + 12;
 
 		/// <summary>
 		/// Декларация вызываемого из библиотеки метода

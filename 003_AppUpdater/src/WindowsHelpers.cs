@@ -12,7 +12,7 @@ namespace AppUpdater
         public static void ShowShieldOnButton(Button button)
         {
             button.FlatStyle = FlatStyle.System;
-            NativeMethods.SendMessage(button.Handle, 5644u, 0u, uint.MaxValue);
+            NativeMethods.SendMessage(button.Handle, NativeMethods.BCM_SETSHIELD, 0u, uint.MaxValue);
         }
 
         public static bool IsRunningAsAdmin()

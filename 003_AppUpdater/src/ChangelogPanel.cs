@@ -36,7 +36,7 @@ namespace AppUpdater
 		public override void Cancel()
 		{
 			// Determine if the process should be cancelled.
-			if (Form.GetUpdateInfo() != null && Form.GetUpdateInfo().IsPrerelease)
+			if (Form.GetUpdateInfo() != null && Form.GetUpdateInfo().IsMandatory)
 			{
 				// If we're in forced mode, the user can click cancel to cancel
 				// the process and exit the program.
@@ -71,7 +71,7 @@ namespace AppUpdater
             else
             {
                 html = Form.GetUpdateInfo().ReleaseNotes;
-                if (Form.GetUpdateInfo().IsPrerelease)
+                if (Form.GetUpdateInfo().IsMandatory)
                 {
                     btnCancel.Text = "Exit";
                 }

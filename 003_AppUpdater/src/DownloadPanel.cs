@@ -47,7 +47,7 @@ namespace AppUpdater
 
 		public override void Cancel()
 		{
-			if (Form.GetUpdateInfo().IsPrerelease)
+			if (Form.GetUpdateInfo().IsMandatory)
 			{
                 // Confirm that the user really wants to cancel a mandatory update.
 				if (MessageBox.Show(@"Are you sure you wish to cancel the update? You are required to update this software product.",
@@ -101,7 +101,7 @@ namespace AppUpdater
         private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
             worker.ReportProgress(10, 0);
-            string updateFilename = Path.Combine(Form.GetUpdateSource().DownloadFolder(), Form.GetUpdateInfo().DownloadUrl);
+            string updateFilename = Path.Combine(Form.GetUpdateSource().DownloadFolder(), Form.GetUpdateInfo().FileName);
             string tempFilename = Path.Combine(Form.GetUpdateSource().DownloadFolder(), Guid.NewGuid().ToString().Replace("-", string.Empty) + ".partial");
 
             try

@@ -81,12 +81,12 @@ namespace AppUpdater
 			set { this.version = value; }
 		}
 
-		private Boolean isPrerelease;
+		private Boolean isMandatory;
 		[ProtoMember ( 50 )]
-		public Boolean IsPrerelease
+		public Boolean IsMandatory
 		{
-			get { return this.isPrerelease; }
-			set { this.isPrerelease = value; }
+			get { return this.isMandatory; }
+			set { this.isMandatory = value; }
 		}
 
 		private DateTime publishedDate;
@@ -97,12 +97,12 @@ namespace AppUpdater
 			set { this.publishedDate = value; }
 		}
 
-		private String downloadUrl;
+		private String fileName;
 		[ProtoMember ( 70 )]
-		public String DownloadUrl
+		public String FileName
 		{
-			get { return this.downloadUrl; }
-			set { this.downloadUrl = value; }
+			get { return this.fileName; }
+			set { this.fileName = value; }
 		}
 
 		private Int64 fileSize;

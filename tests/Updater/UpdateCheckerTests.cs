@@ -74,7 +74,7 @@ namespace Workbench.Tests.Updater
             var checker = Checker("1.2.0.0", address);
             Assert.True(checker.Download());
             var release = checker.FindLatestRelease();
-            string file = Path.Combine(folder, release.DownloadUrl);
+            string file = Path.Combine(folder, release.FileName);
             new WebClient().DownloadFile(address + "/download.php?i=" + release.Title, file);
             Assert.True(DownloadPanel.IsValidDownload(file, release));
 

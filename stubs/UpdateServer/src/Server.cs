@@ -47,7 +47,7 @@ namespace UpdateServer
             var items = list.Releases.Select(r => new ReleaseInfo
             {
                 Title = r.Title, Version = r.Version, MinVersion = r.MinVersion, MaxVersion = r.MaxVersion,
-                ReleaseNotes = r.Notes, DownloadUrl = Path.GetFileName(r.Package), FileSize = new FileInfo(PackagePath(r)).Length,
+                ReleaseNotes = r.Notes, FileName = Path.GetFileName(r.Package), FileSize = new FileInfo(PackagePath(r)).Length,
                 Checksum = Checksum(r)
             });
             manifest = new UpdateManifest(new[] { new ManifestNode { Name = list.Channel, Items = items.ToArray() } }).ToSignedBytes(privateKeyXml);

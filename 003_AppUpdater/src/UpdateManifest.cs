@@ -65,7 +65,7 @@ namespace AppUpdater
             using (var mem = new MemoryStream(data))
             {
                 BinaryReader r = new BinaryReader(mem);
-                byte[] signature, checksum;
+                byte[] signature, payload;
                 try
                 {
                     if (r.ReadUInt32() != magic) return null;
@@ -73,8 +73,8 @@ namespace AppUpdater
 
                     int signatureLength = r.ReadInt32();
                     signature = r.ReadBytes(signatureLength);
-                    int checksumLength = r.ReadInt32();
-                    checksum = r.ReadBytes(checksumLength);
+                    int payloadLength = r.ReadInt32();
+                    payload = r.ReadBytes(payloadLength);
                 }
                 // A file cut short, or with a negative length, is as invalid as one with a wrong signature.
                 catch (EndOfStreamException) { return null; }
@@ -82,9 +82,9 @@ namespace AppUpdater
 
                 string rsaKey = ReadPublicKey();
 
-                if (!VerifySignature(rsaKey, checksum, signature))
+                if (!VerifySignature(rsaKey, payload, signature))
                     return null;
-                return Deserialize(checksum);
+                return Deserialize(payload);
             }
         }
 

@@ -1,6 +1,5 @@
 // Stand-in for ICSharpCode.AvalonEdit.Rendering.BackgroundGeometryBuilder (AvalonEdit is not served by any
 // registry): builds the outline of text segments, one rectangle per line, for a background renderer.
-using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;
 using ICSharpCode.AvalonEdit.Document;

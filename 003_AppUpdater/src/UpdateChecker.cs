@@ -19,23 +19,23 @@ namespace AppUpdater
         /// <summary>
         /// Конструктор экземпляра контроллера обновления
         /// </summary>
-        public UpdateChecker ( String name, String address, Version version, String way, String arguments )
+        public UpdateChecker ( String name, String channelId, Version version, String manifestPath, String downloadFolder )
         {
-            this.installAddress = UiStrings.GetText46 ();
+            this.serverAddress = UiStrings.GetText46 ();
             this.name = name;
-            this.address = address;
+            this.channelId = channelId;
             this.version = version;
-            this.way = way;
-            this.arguments = arguments;
+            this.manifestPath = manifestPath;
+            this.downloadFolder = downloadFolder;
         }
 
         /// <summary>
         /// Конструктор экземпляра контроллера обновления
         /// </summary>
-        public UpdateChecker ( String name, String address, Version version, String way, String arguments, String majorAddress ) :
-            this ( name, address, version, way, arguments )
+        public UpdateChecker ( String name, String channelId, Version version, String manifestPath, String downloadFolder, String serverAddress ) :
+            this ( name, channelId, version, manifestPath, downloadFolder )
         {
-            this.installAddress = majorAddress;
+            this.serverAddress = serverAddress;
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace AppUpdater
         /// <returns></returns>
         public Boolean Download ()
         {
-            return Download ( ( ErrorHandler )null );
+            return Download ( null );
         }
 
         /// <summary>
@@ -57,25 +57,25 @@ namespace AppUpdater
         {
             using ( MemoryStream data = new MemoryStream () )
             {
-                DateTime tm = DateTime.UtcNow; ;
-                String url = String.Format ( UiStrings.GetText47 (), this.installAddress, this.address, this.version.ToString () );
+                DateTime now = DateTime.UtcNow;
+                String url = String.Format ( UiStrings.GetText47 (), this.serverAddress, this.channelId, this.version.ToString () );
 
                 try
                 {
                     HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( url );
                     webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-                    webRequest.Credentials = new NetworkCredential ( tm.ToString ( UiStrings.GetText9 () ), tm.ToString ( UiStrings.GetText10 () ) );
+                    webRequest.Credentials = new NetworkCredential ( now.ToString ( UiStrings.GetText9 () ), now.ToString ( UiStrings.GetText10 () ) );
 
                     webRequest.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback ( ( object sndr, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors ) =>
                         {
                             return sslPolicyErrors == SslPolicyErrors.None;
                         } );
 
-                    HttpWebResponse filesStream = ( HttpWebResponse )webRequest.GetResponse ();
+                    HttpWebResponse response = ( HttpWebResponse )webRequest.GetResponse ();
 
                     try
                     {
-                        using ( Stream httpstream = filesStream.GetResponseStream () )
+                        using ( Stream httpstream = response.GetResponseStream () )
                         {
                             Byte[] buffer = new Byte[ 4096 ];
 
@@ -90,7 +90,7 @@ namespace AppUpdater
                     }
                     finally
                     {
-                        filesStream.Close ();
+                        response.Close ();
                     }
                 }
                 catch ( Exception e )
@@ -99,7 +99,7 @@ namespace AppUpdater
                     return false;
                 }
 
-                UiExtensions.SaveToFile ( data, this.way );
+                UiExtensions.SaveToFile ( data, this.manifestPath );
 
                 return true;
             }
@@ -110,7 +110,7 @@ namespace AppUpdater
         /// </summary>
         public String FetchReleaseNotes ( ReleaseInfo package )
         {
-            return FetchReleaseNotes ( package, ( ErrorHandler )null );
+            return FetchReleaseNotes ( package, null );
         }
 
         /// <summary>
@@ -122,29 +122,29 @@ namespace AppUpdater
         {
             try
             {
-                DateTime tm = DateTime.UtcNow; ;
-                HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( String.Format ( UiStrings.GetText48 (), this.installAddress, package.Title ) );
+                DateTime now = DateTime.UtcNow;
+                HttpWebRequest webRequest = ( HttpWebRequest )WebRequest.Create ( String.Format ( UiStrings.GetText48 (), this.serverAddress, package.Title ) );
 
                 webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-                webRequest.Credentials = new NetworkCredential ( tm.ToString ( UiStrings.GetText9 () ), tm.ToString ( UiStrings.GetText10 () ) );
+                webRequest.Credentials = new NetworkCredential ( now.ToString ( UiStrings.GetText9 () ), now.ToString ( UiStrings.GetText10 () ) );
 
                 webRequest.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback ( ( object sndr, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors ) =>
                     {
                         return sslPolicyErrors == SslPolicyErrors.None;
                     } );
 
-                HttpWebResponse filesStream = ( HttpWebResponse )webRequest.GetResponse ();
+                HttpWebResponse response = ( HttpWebResponse )webRequest.GetResponse ();
 
                 try
                 {
-                    using ( Stream httpstream = filesStream.GetResponseStream () )
+                    using ( Stream httpstream = response.GetResponseStream () )
                     {
                         return new StreamReader ( httpstream, Encoding.UTF8, true ).ReadToEnd ();
                     }
                 }
                 finally
                 {
-                    filesStream.Close ();
+                    response.Close ();
                 }
             }
             catch ( Exception wex )
@@ -159,7 +159,7 @@ namespace AppUpdater
         /// </summary>
         public ReleaseInfo FindLatestRelease ()
         {
-            return FindLatestRelease ( ( ErrorHandler )null );
+            return FindLatestRelease ( null );
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace AppUpdater
         {
             try
             {
-                return UpdateManifest.LoadFromFile ( this.way ).Entries.FirstOrDefault ( prd => prd.Name == this.address ).Items.ToArray ()
+                return UpdateManifest.LoadFromFile ( this.manifestPath ).Entries.FirstOrDefault ( prd => prd.Name == this.channelId ).Items.ToArray ()
                      .Where ( upd => this.version >= upd.ParseMinVersion () && this.version <= upd.ParseMaxVersion () ).ToArray ()
                      .Where ( upd => upd.ParseVersion () > this.version ).ToArray ()
                      .FirstOrDefault ();
@@ -186,7 +186,7 @@ namespace AppUpdater
         /// </summary>
         public DialogResult ShowUpdateDialog ( ReleaseInfo package )
         {
-            return ShowUpdateDialog ( package, ( ErrorHandler )null );
+            return ShowUpdateDialog ( package, null );
         }
 
         /// <summary>
@@ -210,23 +210,23 @@ namespace AppUpdater
         /// <summary>
         /// Гетеры свойств
         /// </summary>
-        public String ProductId () { return this.installAddress; }
+        public String ServerAddress () { return this.serverAddress; }
         public String ProductName () { return this.name; }
-        public String ChannelId () { return this.address; }
+        public String ChannelId () { return this.channelId; }
         public Version CurrentVersion () { return this.version; }
-        public String TargetPath () { return this.way; }
-        public String SourceUrl () { return this.arguments; }
+        public String TargetPath () { return this.manifestPath; }
+        public String DownloadFolder () { return this.downloadFolder; }
 
-        private String installAddress;
+        private String serverAddress;
 
         private String name;
 
-        private String address;
+        private String channelId;
 
         private Version version;
 
-        private String way;
+        private String manifestPath;
 
-        private String arguments;
+        private String downloadFolder;
     }
 }

@@ -15,7 +15,7 @@ namespace Workbench.Tests.AppShell
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "settings.json");
             try
             {
-                var config = ax.Load(path);
+                var config = AppSettings.Load(path);
                 Assert.True(config.General.SyntaxHighlighting);
                 Assert.Null(config.General.UpdateAddress);
                 Assert.Equal("#000000", config.FontColors.GetStyle("Text").ForeColor.Value);
@@ -35,7 +35,7 @@ namespace Workbench.Tests.AppShell
                 group.Style.Bold = true;
                 config.Save();
 
-                var back = ax.Load(path);
+                var back = AppSettings.Load(path);
                 Assert.Equal("screen1", back.General.WindowSizePosition.Screen);
                 Assert.Equal("Maximized", back.General.WindowSizePosition.State);
                 Assert.Equal(800, back.General.WindowSizePosition.Width);

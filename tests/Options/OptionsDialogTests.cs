@@ -19,12 +19,12 @@ namespace Workbench.Tests.Options
     public class OptionsDialogTests : IDisposable
     {
         static readonly FieldInfo configField = typeof(StartupState).GetField("config", BindingFlags.NonPublic | BindingFlags.Static);
-        readonly ax userConfig = StartupState.GetConfig();
+        readonly AppSettings userConfig = StartupState.GetConfig();
         readonly string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "settings.json");
 
         public OptionsDialogTests()
         {
-            configField.SetValue(null, ax.Load(path));
+            configField.SetValue(null, AppSettings.Load(path));
         }
 
         public void Dispose()
@@ -73,7 +73,7 @@ namespace Workbench.Tests.Options
                 });
             }
             Assert.Equal(1, messages);
-            var saved = ax.Load(path).General;
+            var saved = AppSettings.Load(path).General;
             Assert.Equal(new[] { true, false, true, false }, new[] { saved.WindowSizePosition.Enabled, saved.Layout.Enabled, saved.SyntaxHighlighting, saved.BracketHighlighting });
         }
 
@@ -91,7 +91,7 @@ namespace Workbench.Tests.Options
                 Find<CheckBox>(dialog, StringTable.GetCachedString422()).Checked = true;
             });
 
-            configField.SetValue(null, ax.Load(path));
+            configField.SetValue(null, AppSettings.Load(path));
             var fontColors = StartupState.GetConfig().FontColors;
             Assert.NotNull(font);
             Assert.Equal(font, fontColors.Font.Name);

@@ -35,7 +35,7 @@ namespace Workbench.Tests.Shell
             FieldInfo field = typeof(StartupState).GetField("config", BindingFlags.NonPublic | BindingFlags.Static);
             object original = field.GetValue(null);
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "settings.json");
-            field.SetValue(null, ax.Load(path));
+            field.SetValue(null, AppSettings.Load(path));
             try
             {
                 using (var form = new MainForm())
@@ -44,7 +44,7 @@ namespace Workbench.Tests.Shell
                     form.WindowState = FormWindowState.Maximized;
                     Call(form, "SaveWindowState");
                 }
-                var saved = ax.Load(path);
+                var saved = AppSettings.Load(path);
                 Assert.Equal("Maximized", saved.General.WindowSizePosition.State);
                 Assert.NotEmpty(saved.General.Layout.LayoutStream);
 
@@ -58,7 +58,7 @@ namespace Workbench.Tests.Shell
                     // A minimized window is saved as normal, so it never starts minimized.
                     form.WindowState = FormWindowState.Minimized;
                     Call(form, "SaveWindowState");
-                    Assert.Equal("Normal", ax.Load(path).General.WindowSizePosition.State);
+                    Assert.Equal("Normal", AppSettings.Load(path).General.WindowSizePosition.State);
                 }
             }
             finally

@@ -20,7 +20,7 @@ namespace App.Shell
         /// <summary>
         /// The library file, JSON in the settings folder.
         /// </summary>
-        internal string LibraryPath = Path.Combine(ax.GetSettingsFolder(), StringTable.GetCachedString561());
+        internal string LibraryPath = Path.Combine(AppSettings.GetSettingsFolder(), StringTable.GetCachedString561());
 
         /// <summary>
         /// Fills the tree from the library file; an empty or missing library gets one root.

@@ -126,7 +126,7 @@ namespace App.Shell
         /// </summary>
         private void CheckForUpdates(string address)
         {
-            string folder = ax.GetSettingsFolder();
+            string folder = AppSettings.GetSettingsFolder();
             UpdateChecker checker = new UpdateChecker(StringTable.GetCachedString386(), StringTable.GetCachedString027(), GetType().Assembly.GetName().Version,
                 Path.Combine(folder, StringTable.GetCachedString028()), Path.Combine(folder, StringTable.GetCachedString029()), address);
             Exception error = null;

@@ -32,7 +32,7 @@ namespace App.Shell
 		private static bool hasServerUrl;
 		private static bool hasTimeout;
 		private static string profileName;
-		private static ax config;
+		private static AppSettings config;
 		private static ITinyMessengerHub messenger;
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace App.Shell
 		static StartupState()
 		{
 			var logConfiguration = new NLog.Config.LoggingConfiguration();
-			logConfiguration.AddRuleForAllLevels(new NLog.Targets.FileTarget { FileName = Path.Combine(ax.GetSettingsFolder(), StringTable.GetCachedString026()) });
+			logConfiguration.AddRuleForAllLevels(new NLog.Targets.FileTarget { FileName = Path.Combine(AppSettings.GetSettingsFolder(), StringTable.GetCachedString026()) });
 			LogManager.Configuration = logConfiguration;
 			logger = LogManager.GetCurrentClassLogger();
 			options = new OptionSet {
@@ -55,7 +55,7 @@ namespace App.Shell
 				{ StringTable.GetCachedString024(), OptionHandlers.Instance.SetHasTimeout },
 				{ StringTable.GetCachedString025(), OptionHandlers.Instance.SetProfileName } };
 			messenger = new TinyMessengerHub();
-			config = ax.Load();
+			config = AppSettings.Load();
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace App.Shell
 			return StartupState.logger;
 		}
 
-		public static ax GetConfig()
+		public static AppSettings GetConfig()
 		{
 			return StartupState.config;
 		}

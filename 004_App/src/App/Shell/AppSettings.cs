@@ -12,7 +12,7 @@ namespace App.Shell
     /// The program's settings, kept as JSON in the user's settings folder; a missing file gives
     /// the defaults.
     /// </summary>
-    public sealed class ax
+    public sealed class AppSettings
     {
         private string path;
 
@@ -31,10 +31,10 @@ namespace App.Shell
         /// Reads the settings from the given file, or from settings.json in the settings folder;
         /// Save writes back to the same file.
         /// </summary>
-        public static ax Load(string path = null)
+        public static AppSettings Load(string path = null)
         {
             path = path ?? Path.Combine(GetSettingsFolder(), "settings.json");
-            ax config = File.Exists(path) ? JsonConvert.DeserializeObject<ax>(File.ReadAllText(path)) : new ax();
+            AppSettings config = File.Exists(path) ? JsonConvert.DeserializeObject<AppSettings>(File.ReadAllText(path)) : new AppSettings();
             config.path = path;
             return config;
         }

@@ -20,23 +20,23 @@ namespace Workbench.Tests.Trees
                 tree.CreateControl();
                 tree.RebuildTree();
 
-                Assert.Same(NodeSource.gc(), NodeSource.gc());
+                Assert.Same(NodeSource.GetCategories(), NodeSource.GetCategories());
                 Assert.True(tree.Nodes.Count > 1);
-                Assert.Equal(NodeSource.gc().Count, tree.Nodes.Count);
+                Assert.Equal(NodeSource.GetCategories().Count, tree.Nodes.Count);
                 TreeNode set = tree.Nodes[tree.Nodes.Count - 1], itemNode = set.Nodes[1];
                 var category = (Category)set.Tag;
                 var item = (Item)itemNode.Tag;
-                Assert.Equal(category.gg(), set.Text);
-                Assert.Equal(item.gm() + StringTable.GetCachedString070() + item.gn(), itemNode.Text);
-                Assert.Equal(item.gn(), item.GetValue());
+                Assert.Equal(category.GetName(), set.Text);
+                Assert.Equal(item.GetName() + StringTable.GetCachedString070() + item.GetPattern(), itemNode.Text);
+                Assert.Equal(item.GetPattern(), item.GetValue());
                 Assert.False(string.IsNullOrEmpty(item.GetValue()));
 
                 tree.SelectedNode = itemNode;
                 Assert.False(string.IsNullOrEmpty(tree.Text));
-                Assert.Equal(item.go(), tree.Text);
+                Assert.Equal(item.GetDescription(), tree.Text);
                 tree.SelectedNode = set;
-                Assert.Equal(category.gh(), tree.Text);
-                Assert.NotEqual(item.go(), tree.Text);
+                Assert.Equal(category.GetDescription(), tree.Text);
+                Assert.NotEqual(item.GetDescription(), tree.Text);
             }
         }
 

@@ -45,7 +45,7 @@ namespace App.Shell
         public void RebuildTree()
         {
             // An empty source leaves the existing nodes in place rather than clearing the tree.
-            if (NodeSource.gc().Count == 0)
+            if (NodeSource.GetCategories().Count == 0)
                 return;
 
             // BeginUpdate is paired with EndUpdate in finally so drawing resumes even if a node
@@ -53,9 +53,9 @@ namespace App.Shell
             try {
                 BeginUpdate();
                 Nodes.Clear();
-                foreach (Category regexSet in NodeSource.gc()) {
+                foreach (Category regexSet in NodeSource.GetCategories()) {
                     // add regex set node.
-                    TreeNode regexSetNode = Nodes.Add(regexSet.gg());
+                    TreeNode regexSetNode = Nodes.Add(regexSet.GetName());
                     // Image 0 marks a collapsed set; OnBeforeExpand and OnAfterCollapse swap it
                     // with image 1.
                     regexSetNode.ImageIndex = 0;
@@ -63,9 +63,9 @@ namespace App.Shell
                     regexSetNode.Tag = regexSet;
 
                     // add regex node.
-                    foreach (Item regex in regexSet.gi()) {
+                    foreach (Item regex in regexSet.GetItems()) {
                         // Label is two item values joined by a fixed separator string.
-                        TreeNode regexNode = regexSetNode.Nodes.Add(regex.gm() + StringTable.GetCachedString070() + regex.gn());
+                        TreeNode regexNode = regexSetNode.Nodes.Add(regex.GetName() + StringTable.GetCachedString070() + regex.GetPattern());
                         // Image 2 is used for items and is never swapped on expand or collapse.
                         regexNode.ImageIndex = 2;
                         regexNode.SelectedImageIndex = 2;
@@ -113,9 +113,9 @@ namespace App.Shell
             if (e.Node == null) {
                 m_Text = string.Empty;
             } else if (e.Node.Tag is Category) {
-                m_Text = ((Category)e.Node.Tag).gh();
+                m_Text = ((Category)e.Node.Tag).GetDescription();
             } else if (e.Node.Tag is Item) {
-                m_Text = ((Item)e.Node.Tag).go();
+                m_Text = ((Item)e.Node.Tag).GetDescription();
             } else {
                 m_Text = string.Empty;
             }

@@ -12,7 +12,7 @@ namespace App.Shell
     {
         private static List<Category> categories;
 
-        public static List<Category> gc()
+        public static List<Category> GetCategories()
         {
             if (categories == null)
                 categories = ResourceLoader.LoadXml(StringTable.GetCachedString071()).Root.Elements().Select(e => new Category(e)).ToList();
@@ -30,9 +30,9 @@ namespace App.Shell
             this.element = element;
         }
 
-        public string gg() => (string)element.Attribute(StringTable.GetCachedString072());
-        public string gh() => (string)element.Attribute(StringTable.GetCachedString073());
-        public IEnumerable<Item> gi() => element.Elements().Select(e => new Item(e));
+        public string GetName() => (string)element.Attribute(StringTable.GetCachedString072());
+        public string GetDescription() => (string)element.Attribute(StringTable.GetCachedString073());
+        public IEnumerable<Item> GetItems() => element.Elements().Select(e => new Item(e));
     }
 
     /// <summary>An item of the catalog: a name, its pattern and a description.</summary>
@@ -45,9 +45,9 @@ namespace App.Shell
             this.element = element;
         }
 
-        public string gm() => (string)element.Attribute(StringTable.GetCachedString072());
-        public string gn() => GetValue();
-        public string go() => (string)element.Attribute(StringTable.GetCachedString073());
+        public string GetName() => (string)element.Attribute(StringTable.GetCachedString072());
+        public string GetPattern() => GetValue();
+        public string GetDescription() => (string)element.Attribute(StringTable.GetCachedString073());
 
         /// <summary>
         /// The pattern, the text a double-click inserts.

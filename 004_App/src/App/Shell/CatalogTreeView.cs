@@ -124,9 +124,9 @@ namespace App.Shell
 
         private void InitializeComponent()
         {
-            Image img1 = ResourceLoader.CenterOnCanvas(IconResources.rh(), 20, 20, Color.Transparent);
-            Image img2 = ResourceLoader.CenterOnCanvas(IconResources.rj(), 20, 20, Color.Transparent);
-            Image img3 = ResourceLoader.CenterOnCanvas(IconResources.ri(), 20, 20, Color.Transparent);
+            Image img1 = ResourceLoader.CenterOnCanvas(IconResources.GetCategoryIcon(), 20, 20, Color.Transparent);
+            Image img2 = ResourceLoader.CenterOnCanvas(IconResources.GetCategoryOpenIcon(), 20, 20, Color.Transparent);
+            Image img3 = ResourceLoader.CenterOnCanvas(IconResources.GetCatalogItemIcon(), 20, 20, Color.Transparent);
 
             m_ImageList.Images.AddRange(new Image[] { img1, img2, img3 });
         }

@@ -134,12 +134,12 @@ namespace App.Shell
 
         private void InitializeComponent()
         {
-            Image img1 = ResourceLoader.CenterOnCanvas(IconResources.rn(), 20, 20, Color.Transparent);
-            Image img2 = ResourceLoader.CenterOnCanvas(IconResources.rl(), 20, 20, Color.Transparent);
-            Image img3 = ResourceLoader.CenterOnCanvas(IconResources.rm(), 20, 20, Color.Transparent);
-            Image img4 = ResourceLoader.CenterOnCanvas(IconResources.ro(), 20, 20, Color.Transparent);
-            Image img5 = ResourceLoader.CenterOnCanvas(IconResources.rq(), 20, 20, Color.Transparent);
-            Image img6 = ResourceLoader.CenterOnCanvas(IconResources.rr(), 20, 20, Color.Transparent);
+            Image img1 = ResourceLoader.CenterOnCanvas(IconResources.GetLibraryRootIcon(), 20, 20, Color.Transparent);
+            Image img2 = ResourceLoader.CenterOnCanvas(IconResources.GetGroupIcon(), 20, 20, Color.Transparent);
+            Image img3 = ResourceLoader.CenterOnCanvas(IconResources.GetGroupOpenIcon(), 20, 20, Color.Transparent);
+            Image img4 = ResourceLoader.CenterOnCanvas(IconResources.GetMatchEntryIcon(), 20, 20, Color.Transparent);
+            Image img5 = ResourceLoader.CenterOnCanvas(IconResources.GetReplaceEntryIcon(), 20, 20, Color.Transparent);
+            Image img6 = ResourceLoader.CenterOnCanvas(IconResources.GetSplitEntryIcon(), 20, 20, Color.Transparent);
 
             m_ImageList.Images.AddRange(new Image[] { img1, img2, img3, img4, img5, img6 });
         }

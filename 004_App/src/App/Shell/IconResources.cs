@@ -35,18 +35,18 @@ namespace App.Shell
         public static Image GetResetIcon() => Blank();
         public static Image GetRunIcon() => Blank();
         public static Image GetSaveIcon() => Blank();
-        public static Image rh() => Blank();
-        public static Image ri() => Blank();
-        public static Image rj() => Blank();
-        public static Image rk() => Blank();
-        public static Image rl() => Blank();
-        public static Image rm() => Blank();
-        public static Image rn() => Blank();
-        public static Image ro() => Blank();
-        public static Image rp() => Blank();
-        public static Image rq() => Blank();
-        public static Image rr() => Blank();
-        public static Image rs() => Blank();
-        public static Image rt() => Blank();
+        public static Image GetCategoryIcon() => Blank();
+        public static Image GetCatalogItemIcon() => Blank();
+        public static Image GetCategoryOpenIcon() => Blank();
+        public static Image GetCaptureIcon() => Blank();
+        public static Image GetGroupIcon() => Blank();
+        public static Image GetGroupOpenIcon() => Blank();
+        public static Image GetLibraryRootIcon() => Blank();
+        public static Image GetMatchEntryIcon() => Blank();
+        public static Image GetMatchIcon() => Blank();
+        public static Image GetReplaceEntryIcon() => Blank();
+        public static Image GetSplitEntryIcon() => Blank();
+        public static Image GetNoMatchesIcon() => Blank();
+        public static Image GetMatchesIcon() => Blank();
     }
 }

@@ -138,12 +138,12 @@ namespace App.Shell
         private void InitializeComponent()
         {
             Color transparent = Color.Transparent;
-            Image img1 = ResourceLoader.CenterOnCanvas(IconResources.rt(), 20, 20, transparent);
-            Image img2 = ResourceLoader.CenterOnCanvas(IconResources.rs(), 20, 20, transparent);
-            Image img3 = ResourceLoader.CenterOnCanvas(IconResources.rp(), 20, 20, transparent);
-            Image img4 = ResourceLoader.CenterOnCanvas(IconResources.rl(), 20, 20, transparent);
-            Image img5 = ResourceLoader.CenterOnCanvas(IconResources.rm(), 20, 20, transparent);
-            Image img6 = ResourceLoader.CenterOnCanvas(IconResources.rk(), 20, 20, transparent);
+            Image img1 = ResourceLoader.CenterOnCanvas(IconResources.GetMatchesIcon(), 20, 20, transparent);
+            Image img2 = ResourceLoader.CenterOnCanvas(IconResources.GetNoMatchesIcon(), 20, 20, transparent);
+            Image img3 = ResourceLoader.CenterOnCanvas(IconResources.GetMatchIcon(), 20, 20, transparent);
+            Image img4 = ResourceLoader.CenterOnCanvas(IconResources.GetGroupIcon(), 20, 20, transparent);
+            Image img5 = ResourceLoader.CenterOnCanvas(IconResources.GetGroupOpenIcon(), 20, 20, transparent);
+            Image img6 = ResourceLoader.CenterOnCanvas(IconResources.GetCaptureIcon(), 20, 20, transparent);
 
             m_ImageList.Images.AddRange(new Image[] { img1, img2, img3, img4, img5, img6 });
         }

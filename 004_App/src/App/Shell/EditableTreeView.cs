@@ -44,7 +44,7 @@ namespace App.Shell
         public void Reset()
         {
             // Clears m_EditNode after the base reset so no edit target survives.
-            abg();
+            CancelLabelEdit();
             m_EditNode = null;
         }
 

@@ -25,7 +25,7 @@ namespace App.Shell
         /// <summary>
         /// Ends a label edit still in progress, dropping its text.
         /// </summary>
-        protected void abg()
+        protected void CancelLabelEdit()
         {
             if (SelectedNode != null && SelectedNode.IsEditing)
             {

@@ -57,25 +57,25 @@ namespace App.Shell
     /// Draws the top border.
     /// </summary>
     public bool TopBorder () { return sides[0]; }
-    public void TopBorder (bool p0) { sides[0] = p0; }
+    public void TopBorder (bool value) { sides[0] = value; }
 
     /// <summary>
     /// Draws the right border.
     /// </summary>
     public bool RightBorder () { return sides[1]; }
-    public void RightBorder (bool p0) { sides[1] = p0; }
+    public void RightBorder (bool value) { sides[1] = value; }
 
     /// <summary>
     /// Draws the bottom border.
     /// </summary>
     public bool BottomBorder () { return sides[2]; }
-    public void BottomBorder (bool p0) { sides[2] = p0; }
+    public void BottomBorder (bool value) { sides[2] = value; }
 
     /// <summary>
     /// Draws the left border.
     /// </summary>
     public bool LeftBorder () { return sides[3]; }
-    public void LeftBorder (bool p0) { sides[3] = p0; }
+    public void LeftBorder (bool value) { sides[3] = value; }
     #endregion
     }
 }

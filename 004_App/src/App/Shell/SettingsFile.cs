@@ -245,7 +245,7 @@ namespace App.Shell
     /// <summary>
     /// Sets the footnote.
     /// </summary>
-    public void Footnote (string p1) { footnote = p1; }
+    public void Footnote (string value) { footnote = value; }
     #endregion
     }
 }

@@ -35,42 +35,42 @@ namespace App.Shell
     /// </summary>
     public bool AutoSave () { return autoSave; }
 
-    public void AutoSave (bool p0) { autoSave = p0; }
+    public void AutoSave (bool value) { autoSave = value; }
 
     /// <summary>
     /// True if hints are shown.
     /// </summary>
     public bool ShowHints () { return showHints; }
 
-    public void ShowHints (bool p0) { showHints = p0; }
+    public void ShowHints (bool value) { showHints = value; }
 
     /// <summary>
     /// True if text is wrapped.
     /// </summary>
     public bool WrapText () { return wrapText; }
 
-    public void WrapText (bool p0) { wrapText = p0; }
+    public void WrapText (bool value) { wrapText = value; }
 
     /// <summary>
     /// True if read-only.
     /// </summary>
     public bool ReadOnly () { return readOnly; }
 
-    public void ReadOnly (bool p0) { readOnly = p0; }
+    public void ReadOnly (bool value) { readOnly = value; }
 
     /// <summary>
     /// True if spell checking is enabled.
     /// </summary>
     public bool SpellCheck () { return spellCheck; }
 
-    public void SpellCheck (bool p0) { spellCheck = p0; }
+    public void SpellCheck (bool value) { spellCheck = value; }
 
     /// <summary>
     /// True if tabs are allowed.
     /// </summary>
     public bool AllowTabs () { return allowTabs; }
 
-    public void AllowTabs (bool p0) { allowTabs = p0; }
+    public void AllowTabs (bool value) { allowTabs = value; }
 
     /// <summary>
     /// The same six flags under the regex options they stand for, in file byte order 0 to 5.

@@ -89,7 +89,7 @@ namespace App.Shell
 
         private void AddNavImages()
         {
-            navImages.Images.AddRange(new Image[] { Resources2.GetLogoBitmap(), Resources2.GetIconBitmap() });
+            navImages.Images.AddRange(new Image[] { Resources.GetLogoBitmap(), Resources.GetIconBitmap() });
         }
 
         /// <summary>

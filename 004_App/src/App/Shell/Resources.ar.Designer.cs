@@ -10,13 +10,13 @@ namespace App.Shell
 {
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [DebuggerNonUserCode]
-    internal class Resources2
+    internal class Resources
     {
         private static ResourceManager resourceMan;
 
         private static CultureInfo resourceCulture;
 
-        internal Resources2()
+        internal Resources()
         {
         }
 
@@ -25,11 +25,11 @@ namespace App.Shell
         {
             get
             {
-                if (Resources2.resourceMan == null)
+                if (Resources.resourceMan == null)
                 {
-                    Resources2.resourceMan = new ResourceManager("NetRegex.Win.Resources.Controls.Resources.ar", typeof(Resources2).Assembly);
+                    Resources.resourceMan = new ResourceManager("NetRegex.Win.Resources.Controls.Resources.ar", typeof(Resources).Assembly);
                 }
-                return Resources2.resourceMan;
+                return Resources.resourceMan;
             }
         }
 
@@ -38,22 +38,22 @@ namespace App.Shell
         {
             get
             {
-                return Resources2.resourceCulture;
+                return Resources.resourceCulture;
             }
             set
             {
-                Resources2.resourceCulture = value;
+                Resources.resourceCulture = value;
             }
         }
 
         internal static Bitmap GetLogoBitmap()
         {
-            return (Bitmap)Resources2.ResourceManager.GetObject(StringTable.GetCachedString089(), Resources2.resourceCulture);
+            return (Bitmap)Resources.ResourceManager.GetObject(StringTable.GetCachedString089(), Resources.resourceCulture);
         }
 
         internal static Bitmap GetIconBitmap()
         {
-            return (Bitmap)Resources2.ResourceManager.GetObject(StringTable.GetCachedString093(), Resources2.resourceCulture);
+            return (Bitmap)Resources.ResourceManager.GetObject(StringTable.GetCachedString093(), Resources.resourceCulture);
         }
     }
 }

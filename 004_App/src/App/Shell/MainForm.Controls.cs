@@ -867,9 +867,9 @@ namespace App.Shell
             // navImages
             // 
             this.navImages.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(StringTable.GetCachedString361())));
-            this.navImages.InsertImage(Resources.GetLogoBitmap(), StringTable.GetCachedString089(), typeof(Resources), 0);
+            this.navImages.InsertImage(Resources.GetLibraryBitmap(), StringTable.GetCachedString089(), typeof(Resources), 0);
             this.navImages.Images.SetKeyName(0, StringTable.GetCachedString089());
-            this.navImages.InsertImage(Resources.GetIconBitmap(), StringTable.GetCachedString093(), typeof(Resources), 1);
+            this.navImages.InsertImage(Resources.GetCatalogBitmap(), StringTable.GetCachedString093(), typeof(Resources), 1);
             this.navImages.Images.SetKeyName(1, StringTable.GetCachedString093());
             // 
             // descriptionLabel

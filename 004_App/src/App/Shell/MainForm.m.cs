@@ -89,7 +89,7 @@ namespace App.Shell
 
         private void AddNavImages()
         {
-            navImages.Images.AddRange(new Image[] { Resources.GetLogoBitmap(), Resources.GetIconBitmap() });
+            navImages.Images.AddRange(new Image[] { Resources.GetLibraryBitmap(), Resources.GetCatalogBitmap() });
         }
 
         /// <summary>

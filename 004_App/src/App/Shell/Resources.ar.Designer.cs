@@ -46,12 +46,12 @@ namespace App.Shell
             }
         }
 
-        internal static Bitmap GetLogoBitmap()
+        internal static Bitmap GetLibraryBitmap()
         {
             return (Bitmap)Resources.ResourceManager.GetObject(StringTable.GetCachedString089(), Resources.resourceCulture);
         }
 
-        internal static Bitmap GetIconBitmap()
+        internal static Bitmap GetCatalogBitmap()
         {
             return (Bitmap)Resources.ResourceManager.GetObject(StringTable.GetCachedString093(), Resources.resourceCulture);
         }

@@ -184,7 +184,7 @@ namespace Dialogs
 
 		void htest_TextChanged (object sender, EventArgs e) { SetDirty (true); }
 
-		public override bool IsDirty2
+		public override bool ShouldCancelClose
 		{
 			get
 			{
@@ -194,7 +194,7 @@ namespace Dialogs
 					return false;
 				return !HostView.ConfirmOnClose ();
 			}
-		} //IsDirty2
+		} //ShouldCancelClose
 
 		private void ActivateEditor ()
 		{

@@ -383,7 +383,7 @@ namespace App.Shell
         /// True where closing the document must stop (the user declined to close it).
         /// </summary>
         [Browsable(false)]
-        public virtual bool IsDirty2 => false;
+        public virtual bool ShouldCancelClose => false;
 
         /// <summary>
         /// Bestimmt, ob der Befehl 'Undo' ausgeführt werden darf

@@ -36,7 +36,7 @@ namespace App.Shell
         {
             foreach (BaseDocument document in tabbedView.Documents)
             {
-                if ((document.Control as DocumentPanel)?.IsDirty2 == true)
+                if ((document.Control as DocumentPanel)?.ShouldCancelClose == true)
                 {
                     e.Cancel = true;
                     return;
@@ -83,7 +83,7 @@ namespace App.Shell
             {
                 return;
             }
-            if (panel.IsDirty2)
+            if (panel.ShouldCancelClose)
             {
                 e.Cancel = true;
                 return;

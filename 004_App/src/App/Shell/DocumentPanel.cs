@@ -119,7 +119,7 @@ namespace App.Shell
         /// <summary>
         /// Undoes the last change in the active editor.
         /// </summary>
-        public virtual void CutActive()
+        public virtual void UndoActive()
         {
             // Each of these command methods does nothing unless the focused control is a
             // CodeEditorControl, so calling them with focus elsewhere is harmless.
@@ -130,7 +130,7 @@ namespace App.Shell
         /// <summary>
         /// Cuts the selection of the active editor.
         /// </summary>
-        public virtual void CopyActive()
+        public virtual void CutActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Cut();
@@ -139,7 +139,7 @@ namespace App.Shell
         /// <summary>
         /// Copies the selection of the active editor.
         /// </summary>
-        public virtual void PasteActive()
+        public virtual void CopyActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Copy();
@@ -148,7 +148,7 @@ namespace App.Shell
         /// <summary>
         /// Pastes into the active editor.
         /// </summary>
-        public virtual void DeleteActive()
+        public virtual void PasteActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Paste();
@@ -157,7 +157,7 @@ namespace App.Shell
         /// <summary>
         /// Deletes the selection of the active editor.
         /// </summary>
-        public virtual void RemoveActive()
+        public virtual void DeleteActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Delete();
@@ -166,7 +166,7 @@ namespace App.Shell
         /// <summary>
         /// Selects all text of the active editor.
         /// </summary>
-        public virtual void UndoActive()
+        public virtual void SelectAllActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.SelectAll();

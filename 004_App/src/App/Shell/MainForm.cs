@@ -334,7 +334,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.DeleteActive();
+            document.PasteActive();
         }
 
         private void OnCutClick(object sender, ItemClickEventArgs e)
@@ -344,7 +344,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.CopyActive();
+            document.CutActive();
         }
 
         private void OnCopyClick(object sender, ItemClickEventArgs e)
@@ -354,7 +354,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.PasteActive();
+            document.CopyActive();
         }
 
         private void OnBeforeBackstageShow(object sender, EventArgs e)

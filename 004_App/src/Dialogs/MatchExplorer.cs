@@ -63,10 +63,10 @@ namespace Dialogs
             BeginInvoke (new Action (ActivateEditor));
         } //InitializeAsync
 
-        public override void OnReady ()
+        public override void Run ()
         {
             HostView.Run (hregex.Text, patternEditor.Text, HostToolbar.GetRegexOptions ());
-        } //OnReady
+        } //Run
 
         public override void ResetDirty ()
         {
@@ -80,10 +80,10 @@ namespace Dialogs
             base.ResetDirty ();
         } //ResetDirty
 
-        public override void OnFilePathChanged (string text)
+        public override void InsertText (string text)
         {
             InsertAtCaret (hregex, text);
-        } //OnFilePathChanged
+        } //InsertText
 
         public override void OnClosing () { }
 

@@ -53,7 +53,7 @@ namespace Dialogs
         /// <summary>
         /// Inserts the text at the caret and puts the caret after it.
         /// </summary>
-        public override void OnFilePathChanged(string text)
+        public override void InsertText(string text)
         {
             InsertAtCaret(textEditor, text);
         }

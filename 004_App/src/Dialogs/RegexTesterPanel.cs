@@ -48,7 +48,7 @@ namespace Dialogs
             }
         }
 
-        public override void OnReady()
+        public override void Run()
         {
             HostView.Run(patternBox.Text, inputBox.Text, HostToolbar.GetRegexOptions());
         }
@@ -68,7 +68,7 @@ namespace Dialogs
         /// <summary>
         /// Inserts the text at the caret of the pattern and puts the caret after it.
         /// </summary>
-        public override void OnFilePathChanged(string text)
+        public override void InsertText(string text)
         {
             InsertAtCaret(patternBox, text);
         }

@@ -173,9 +173,9 @@ namespace App.Shell
         }
 
         /// <summary>
-        /// Called when the panel is ready.
+        /// Runs the document's pattern over its input.
         /// </summary>
-        public virtual void OnReady()
+        public virtual void Run()
         {
         }
 
@@ -188,9 +188,9 @@ namespace App.Shell
         }
 
         /// <summary>
-        /// Called when the file path changes.
+        /// Inserts text at the caret of the document's editor.
         /// </summary>
-        public virtual void OnFilePathChanged(string path)
+        public virtual void InsertText(string text)
         {
         }
 

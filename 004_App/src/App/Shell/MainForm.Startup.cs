@@ -72,7 +72,7 @@ namespace App.Shell
         {
             if (e.Node?.Tag is DatabaseExpression expression)
             {
-                GetActiveDocument()?.OnFilePathChanged(expression.Regex);
+                GetActiveDocument()?.InsertText(expression.Regex);
             }
         }
 

@@ -259,7 +259,7 @@ namespace App.Shell
                 DevExpress.XtraBars.Docking2010.Views.BaseDocument doc = documentManager.View.ActiveDocument;
                 if (documentManager.ClientControl == null || !(documentManager.ClientControl is DocumentPanel))
                 {
-                    (doc.Control as DocumentPanel).OnFilePathChanged(item.GetValue());
+                    (doc.Control as DocumentPanel).InsertText(item.GetValue());
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.OnReady();
+            document.Run();
         }
 
         private void OnResetClick(object sender, ItemClickEventArgs e)

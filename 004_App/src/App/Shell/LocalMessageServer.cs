@@ -39,8 +39,8 @@ namespace App.Shell
         {
             try
             {
-                using (RegistryKey hklm64 = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64))
-                using (RegistryKey key = hklm64.OpenSubKey(StringTable.GetCachedString013()))
+                using (RegistryKey baseKey = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64))
+                using (RegistryKey key = baseKey.OpenSubKey(StringTable.GetCachedString013()))
                 {
                     if (key == null)
                         return 0;

@@ -443,13 +443,13 @@ namespace App.Shell
         /// </summary>
         private void OnFormDragDrop(object sender, DragEventArgs e)
         {
-            string[] extensions = e.Data.GetData(DataFormats.FileDrop) as string[];
-            if (extensions == null || extensions.Length > 1)
+            string[] files = e.Data.GetData(DataFormats.FileDrop) as string[];
+            if (files == null || files.Length > 1)
             {
                 return;
             }
 
-            string path = extensions.First();
+            string path = files.First();
             OpenFile(path);
         }
 

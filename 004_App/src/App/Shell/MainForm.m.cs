@@ -153,22 +153,22 @@ namespace App.Shell
                 if (settings == null)
                 {
                     // Throws KeyNotFoundException if documentCounters has no entry for kind.
-                    int int32 = documentCounters[kind] + 1;
-                    string str = string.Empty;
+                    int number = documentCounters[kind] + 1;
+                    string kindName = string.Empty;
                     switch (kind)
                     {
                         case Flag.Document:
-                            str = StringTable.GetCachedString042();
+                            kindName = StringTable.GetCachedString042();
                             break;
                         case Flag.Tester:
-                            str = StringTable.GetCachedString043();
+                            kindName = StringTable.GetCachedString043();
                             break;
                         case Flag.Explorer:
-                            str = StringTable.GetCachedString044();
+                            kindName = StringTable.GetCachedString044();
                             break;
                     }
-                    document.Caption = string.Format(StringTable.GetCachedString389(), str, int32);
-                    documentCounters[kind] = int32;
+                    document.Caption = string.Format(StringTable.GetCachedString389(), kindName, number);
+                    documentCounters[kind] = number;
                 }
                 else
                 {
@@ -197,7 +197,7 @@ namespace App.Shell
             if (config.General.WindowSizePosition.Enabled &&
                 IsScreenAvailable(config.General.WindowSizePosition.Screen) == true)
             {
-                FormWindowState ast = (FormWindowState)Enum.Parse(typeof(FormWindowState),
+                FormWindowState state = (FormWindowState)Enum.Parse(typeof(FormWindowState),
                     config.General.WindowSizePosition.State);
 
                 StartPosition = FormStartPosition.Manual;
@@ -205,9 +205,9 @@ namespace App.Shell
                 Size = new Size(config.General.WindowSizePosition.Width, config.General.WindowSizePosition.Height);
                 // Normal is already the default state, so only Maximized or Minimized need to be
                 // applied.
-                if (ast != FormWindowState.Normal)
+                if (state != FormWindowState.Normal)
                 {
-                    WindowState = ast;
+                    WindowState = state;
                 }
             }
 
@@ -264,24 +264,24 @@ namespace App.Shell
         /// Opened as a modal dialog. It is disposed in finally, and the null check covers a
         /// constructor that throws.
         /// </summary>
-        private void ShowCopyOptions(NodeKind kind)
+        private void ShowCopyOptions(NodeKind mode)
         {
-            DocumentPanel config = GetActiveDocument();
-            if (config == null)
+            DocumentPanel document = GetActiveDocument();
+            if (document == null)
             {
                 return;
             }
 
-            CopyOptionsForm scriptEditor = null;
+            CopyOptionsForm dialog = null;
 
             try
             {
-                scriptEditor = new CopyOptionsForm(this, config, kind);
-                scriptEditor.ShowDialog();
+                dialog = new CopyOptionsForm(this, document, mode);
+                dialog.ShowDialog();
             }
             finally
             {
-                scriptEditor?.Dispose();
+                dialog?.Dispose();
                 GC.Collect();
             }
         }

@@ -449,8 +449,7 @@ namespace App.Shell
                 return;
             }
 
-            string path = files.First();
-            OpenFile(path);
+            OpenFile(files.First());
         }
 
         /// <summary>

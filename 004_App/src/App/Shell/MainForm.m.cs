@@ -112,8 +112,7 @@ namespace App.Shell
 
         private void OpenDocument(SettingsFile settings, string path)
         {
-            PlainDocument controlCheckout = new PlainDocument(this, settings);
-            AddDocument(settings, path, controlCheckout, Flag.Document);
+            AddDocument(settings, path, new PlainDocument(this, settings), Flag.Document);
         }
 
         private void NewTester()
@@ -123,8 +122,7 @@ namespace App.Shell
 
         private void OpenTester(SettingsFile settings, string path)
         {
-            RegexTesterPanel controlScratch = new RegexTesterPanel(this, settings);
-            AddDocument(settings, path, controlScratch, Flag.Tester);
+            AddDocument(settings, path, new RegexTesterPanel(this, settings), Flag.Tester);
         }
 
         private void NewExplorer()
@@ -134,8 +132,7 @@ namespace App.Shell
 
         private void OpenExplorer(SettingsFile settings, string path)
         {
-            MatchExplorer controlSearch = new MatchExplorer(this, settings);
-            AddDocument(settings, path, controlSearch, Flag.Explorer);
+            AddDocument(settings, path, new MatchExplorer(this, settings), Flag.Explorer);
         }
 
         /// <summary>

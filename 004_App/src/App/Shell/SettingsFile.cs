@@ -102,7 +102,6 @@ namespace App.Shell
     // Marked dirty so callers can tell the data came from the older format and may save it in the
     // current one.
     po.IsDirty = true;
-    SettingsFile x = po;
     ViewOptions pt = new ViewOptions ();
     pt.AutoSave (legacy.Options.AutoSave);
     pt.ShowHints (legacy.Options.ShowHints);
@@ -110,7 +109,7 @@ namespace App.Shell
     pt.ReadOnly (legacy.Options.ReadOnly);
     pt.SpellCheck (legacy.Options.SpellCheck);
     pt.AllowTabs (legacy.Options.AllowTabs);
-    x.Options = pt;
+    po.Options = pt;
     po.Title = legacy.Title;
     po.Description = legacy.Description;
     po.Footnote (legacy.Footnote);
@@ -134,7 +133,6 @@ namespace App.Shell
     // The kind byte is cast without a range check.
     SettingsFile po = CreateWithKind ((Flag) type);
     po.IsDirty = false;
-    SettingsFile x = po;
     ViewOptions pt = new ViewOptions ();
     // Only the byte value 1 counts as true; every other value reads as false.
     pt.AutoSave (flagBytes[0] == 1);
@@ -143,7 +141,7 @@ namespace App.Shell
     pt.ReadOnly (flagBytes[3] == 1);
     pt.SpellCheck (flagBytes[4] == 1);
     pt.AllowTabs (flagBytes[5] == 1);
-    x.Options = pt;
+    po.Options = pt;
     // An empty text (length 0) reads back as an empty string, never as null.
     po.Title = Encoding.UTF8.GetString(titleBytes);
     po.Description = Encoding.UTF8.GetString(descriptionBytes);

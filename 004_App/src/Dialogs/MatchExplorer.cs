@@ -13,7 +13,7 @@ namespace Dialogs
 		/// Set from the saved instance's dirty flag, then read once by ActivateEditor to restore
 		/// that state after the constructor has cleared it.
 		/// </summary>
-		private readonly bool hautosave;
+		private readonly bool restoreDirty;
 		private bool h_recover_stash;
 		private bool verticalsplitcontainer_should_resize;
 		private CodeEditorControl hactivecontrol;
@@ -32,13 +32,13 @@ namespace Dialogs
             InitializeComponent ();
             HostView.MatchesFound += OnMatchesFound;
             HostView.MatchFailed += OnMatchFailed;
-            hautosave = false;
+            restoreDirty = false;
             h_recover_stash = true;
             verticalsplitcontainer_should_resize = true;
             hactivecontrol = hregex;
             if (instance != null)
             {
-                this.hautosave = instance.IsDirty;
+                this.restoreDirty = instance.IsDirty;
                 hregex.Text = instance.Title;
                 hregex.SelectRange (0, hregex.Text.Length);
                 patternEditor.Text = instance.Description;
@@ -203,8 +203,8 @@ namespace Dialogs
 			if (h_recover_stash)
 			{
 				h_recover_stash = false;
-				if (hautosave)
-					SetDirty (hautosave);
+				if (restoreDirty)
+					SetDirty (restoreDirty);
 			}
 			// hactivecontrol holds whichever editor last got focus, so activation returns the user
 			// to it.

@@ -10,15 +10,15 @@ namespace App.Shell
 	{
         // The bracket-match background of ColorItemCatalog, used until SetHighlightColor is called.
         public static readonly System.Windows.Media.Color DefaultColor = System.Windows.Media.Color.FromRgb(0xDB, 0xE0, 0xCC);
-        private readonly CodeEditorControl _houtput; 
+        private readonly CodeEditorControl _editor; 
         private BracketNode caretStartMatch;
         private BracketNode caretEndMatch;
 		private System.Windows.Media.Pen pen; 
 		private System.Windows.Media.Brush brush;            
 		private System.Windows.Media.Color color;
-		public BracketRenderer(CodeEditorControl houtput)
+		public BracketRenderer(CodeEditorControl editor)
 		{
-			_houtput = houtput;                
+			_editor = editor;                
 			caretStartMatch = null; caretEndMatch = null;
 			pen = null; brush = null;
 			color = DefaultColor;
@@ -27,7 +27,7 @@ namespace App.Shell
         /// <summary></summary>
 		public void Draw(TextView textView, System.Windows.Media.DrawingContext drawingContext)
 		{
-			if (!_houtput.BracketsVisible || (caretStartMatch == null && caretEndMatch == null))
+			if (!_editor.BracketsVisible || (caretStartMatch == null && caretEndMatch == null))
 				return;                
 
              var geoBuilder = new BackgroundGeometryBuilder();
@@ -72,7 +72,7 @@ namespace App.Shell
             // after the closing character; at offset 0 nothing closes before the caret.
             caretEndMatch = textArea.Caret.Offset > 0 ? matches.FirstOrDefault (m => m.getClosingIndex () == textArea.Caret.Offset - 1) : null;
             textArea.TextView.InvalidateLayer(Layer);
-        } //UpdateMatches
+        } //UpdateBrackets
 
         /// <summary></summary>
         private void SetColor(System.Windows.Media.Color c_br, System.Windows.Media.Color c_pen)
@@ -102,7 +102,7 @@ namespace App.Shell
             color = value;
             pen = null;
             // Redraws at once so a new color shows without waiting for the caret to move.
-            _houtput.Editor.TextArea.TextView.InvalidateLayer(Layer);
+            _editor.Editor.TextArea.TextView.InvalidateLayer(Layer);
         } //SetHighlightColor
     } //class
 } //namespace

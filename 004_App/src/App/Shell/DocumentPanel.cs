@@ -72,7 +72,7 @@ namespace App.Shell
         private readonly DocumentToolbar hostToolbar;
         #endregion
 
-        #region Constructors /n
+        #region Constructors
 
         /// <summary>
         /// Basis für Dokument-Controls
@@ -305,7 +305,7 @@ namespace App.Shell
 
         #endregion
 
-        #region Event handlers /n
+        #region Event handlers
 
         private void UserControlLoad(object sender, EventArgs e)
         {

@@ -98,22 +98,22 @@ namespace App.Shell
     if (header == LegacyVersion)
     {
     LegacyRecord legacy = LegacyRecord.Load (path);
-    SettingsFile po = CreateWithKind (legacy.Kind);
+    SettingsFile file = CreateWithKind (legacy.Kind);
     // Marked dirty so callers can tell the data came from the older format and may save it in the
     // current one.
-    po.IsDirty = true;
-    ViewOptions pt = new ViewOptions ();
-    pt.AutoSave (legacy.Options.AutoSave);
-    pt.ShowHints (legacy.Options.ShowHints);
-    pt.WrapText (legacy.Options.WrapText);
-    pt.ReadOnly (legacy.Options.ReadOnly);
-    pt.SpellCheck (legacy.Options.SpellCheck);
-    pt.AllowTabs (legacy.Options.AllowTabs);
-    po.Options = pt;
-    po.Title = legacy.Title;
-    po.Description = legacy.Description;
-    po.Footnote (legacy.Footnote);
-    return po;
+    file.IsDirty = true;
+    ViewOptions options = new ViewOptions ();
+    options.AutoSave (legacy.Options.AutoSave);
+    options.ShowHints (legacy.Options.ShowHints);
+    options.WrapText (legacy.Options.WrapText);
+    options.ReadOnly (legacy.Options.ReadOnly);
+    options.SpellCheck (legacy.Options.SpellCheck);
+    options.AllowTabs (legacy.Options.AllowTabs);
+    file.Options = options;
+    file.Title = legacy.Title;
+    file.Description = legacy.Description;
+    file.Footnote (legacy.Footnote);
+    return file;
     }
 
     // Any version other than the two known ones is rejected before more bytes are read.
@@ -131,22 +131,22 @@ namespace App.Shell
     byte[] footnoteBytes = reader.ReadBytes(footnoteSize);
 
     // The kind byte is cast without a range check.
-    SettingsFile po = CreateWithKind ((Flag) type);
-    po.IsDirty = false;
-    ViewOptions pt = new ViewOptions ();
+    SettingsFile file = CreateWithKind ((Flag) type);
+    file.IsDirty = false;
+    ViewOptions options = new ViewOptions ();
     // Only the byte value 1 counts as true; every other value reads as false.
-    pt.AutoSave (flagBytes[0] == 1);
-    pt.ShowHints (flagBytes[1] == 1);
-    pt.WrapText (flagBytes[2] == 1);
-    pt.ReadOnly (flagBytes[3] == 1);
-    pt.SpellCheck (flagBytes[4] == 1);
-    pt.AllowTabs (flagBytes[5] == 1);
-    po.Options = pt;
+    options.AutoSave (flagBytes[0] == 1);
+    options.ShowHints (flagBytes[1] == 1);
+    options.WrapText (flagBytes[2] == 1);
+    options.ReadOnly (flagBytes[3] == 1);
+    options.SpellCheck (flagBytes[4] == 1);
+    options.AllowTabs (flagBytes[5] == 1);
+    file.Options = options;
     // An empty text (length 0) reads back as an empty string, never as null.
-    po.Title = Encoding.UTF8.GetString(titleBytes);
-    po.Description = Encoding.UTF8.GetString(descriptionBytes);
-    po.Footnote (Encoding.UTF8.GetString(footnoteBytes));
-    return po;
+    file.Title = Encoding.UTF8.GetString(titleBytes);
+    file.Description = Encoding.UTF8.GetString(descriptionBytes);
+    file.Footnote (Encoding.UTF8.GetString(footnoteBytes));
+    return file;
     }
     }
     }

@@ -258,18 +258,18 @@ namespace App.Shell
             {
                 bracketsLock.EnterReadLock();
 
-                BracketNode[] al;
+                BracketNode[] snapshot;
 
                 try
                 {
-                    al = this.brackets;
+                    snapshot = this.brackets;
                 }
                 finally
                 {
                     bracketsLock.ExitReadLock();
                 }
 
-                bracketRenderer.UpdateBrackets(editor.TextArea, al);
+                bracketRenderer.UpdateBrackets(editor.TextArea, snapshot);
             }
         }
 

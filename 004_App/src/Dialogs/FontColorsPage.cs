@@ -37,8 +37,8 @@ namespace Dialogs
 		/// Only this overload fills the font, size and category lists; the parameterless one leaves
 		/// them empty, so LoadSettings then finds nothing to select or copy.
 		/// </summary>
-		public FontColorsPage(OptionsHost settings)
-			: base(settings)
+		public FontColorsPage(OptionsHost host)
+			: base(host)
 		{
 			InitializeComponent();
 

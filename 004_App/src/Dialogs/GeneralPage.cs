@@ -23,8 +23,8 @@ namespace Dialogs
 			InitializeComponent();
 		}
 
-		public GeneralPage(OptionsHost settings)
-			: base(settings)
+		public GeneralPage(OptionsHost host)
+			: base(host)
 		{
 			InitializeComponent();
 		}

@@ -72,7 +72,7 @@ namespace App.Shell
         private readonly DocumentToolbar hostToolbar;
         #endregion
 
-        #region Constructors /n
+        #region Constructors
 
         /// <summary>
         /// Basis für Dokument-Controls
@@ -119,7 +119,7 @@ namespace App.Shell
         /// <summary>
         /// Undoes the last change in the active editor.
         /// </summary>
-        public virtual void CutActive()
+        public virtual void UndoActive()
         {
             // Each of these command methods does nothing unless the focused control is a
             // CodeEditorControl, so calling them with focus elsewhere is harmless.
@@ -130,7 +130,7 @@ namespace App.Shell
         /// <summary>
         /// Cuts the selection of the active editor.
         /// </summary>
-        public virtual void CopyActive()
+        public virtual void CutActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Cut();
@@ -139,7 +139,7 @@ namespace App.Shell
         /// <summary>
         /// Copies the selection of the active editor.
         /// </summary>
-        public virtual void PasteActive()
+        public virtual void CopyActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Copy();
@@ -148,7 +148,7 @@ namespace App.Shell
         /// <summary>
         /// Pastes into the active editor.
         /// </summary>
-        public virtual void DeleteActive()
+        public virtual void PasteActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Paste();
@@ -157,7 +157,7 @@ namespace App.Shell
         /// <summary>
         /// Deletes the selection of the active editor.
         /// </summary>
-        public virtual void RemoveActive()
+        public virtual void DeleteActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.Delete();
@@ -166,16 +166,16 @@ namespace App.Shell
         /// <summary>
         /// Selects all text of the active editor.
         /// </summary>
-        public virtual void UndoActive()
+        public virtual void SelectAllActive()
         {
             if (!(ActiveControl is CodeEditorControl editor)) return;
             editor.SelectAll();
         }
 
         /// <summary>
-        /// Called when the panel is ready.
+        /// Runs the document's pattern over its input.
         /// </summary>
-        public virtual void OnReady()
+        public virtual void Run()
         {
         }
 
@@ -188,9 +188,9 @@ namespace App.Shell
         }
 
         /// <summary>
-        /// Called when the file path changes.
+        /// Inserts text at the caret of the document's editor.
         /// </summary>
-        public virtual void OnFilePathChanged(string path)
+        public virtual void InsertText(string text)
         {
         }
 
@@ -305,7 +305,7 @@ namespace App.Shell
 
         #endregion
 
-        #region Event handlers /n
+        #region Event handlers
 
         private void UserControlLoad(object sender, EventArgs e)
         {
@@ -383,7 +383,7 @@ namespace App.Shell
         /// True where closing the document must stop (the user declined to close it).
         /// </summary>
         [Browsable(false)]
-        public virtual bool IsDirty2 => false;
+        public virtual bool ShouldCancelClose => false;
 
         /// <summary>
         /// Bestimmt, ob der Befehl 'Undo' ausgeführt werden darf

@@ -36,7 +36,7 @@ namespace App.Shell
         {
             foreach (BaseDocument document in tabbedView.Documents)
             {
-                if ((document.Control as DocumentPanel)?.IsDirty2 == true)
+                if ((document.Control as DocumentPanel)?.ShouldCancelClose == true)
                 {
                     e.Cancel = true;
                     return;
@@ -72,7 +72,7 @@ namespace App.Shell
         {
             if (e.Node?.Tag is DatabaseExpression expression)
             {
-                GetActiveDocument()?.OnFilePathChanged(expression.Regex);
+                GetActiveDocument()?.InsertText(expression.Regex);
             }
         }
 
@@ -83,7 +83,7 @@ namespace App.Shell
             {
                 return;
             }
-            if (panel.IsDirty2)
+            if (panel.ShouldCancelClose)
             {
                 e.Cancel = true;
                 return;
@@ -126,7 +126,7 @@ namespace App.Shell
         /// </summary>
         private void CheckForUpdates(string address)
         {
-            string folder = ax.GetSettingsFolder();
+            string folder = AppSettings.GetSettingsFolder();
             UpdateChecker checker = new UpdateChecker(StringTable.GetCachedString386(), StringTable.GetCachedString027(), GetType().Assembly.GetName().Version,
                 Path.Combine(folder, StringTable.GetCachedString028()), Path.Combine(folder, StringTable.GetCachedString029()), address);
             Exception error = null;

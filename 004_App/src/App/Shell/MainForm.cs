@@ -259,7 +259,7 @@ namespace App.Shell
                 DevExpress.XtraBars.Docking2010.Views.BaseDocument doc = documentManager.View.ActiveDocument;
                 if (documentManager.ClientControl == null || !(documentManager.ClientControl is DocumentPanel))
                 {
-                    (doc.Control as DocumentPanel).OnFilePathChanged(item.GetValue());
+                    (doc.Control as DocumentPanel).InsertText(item.GetValue());
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.OnReady();
+            document.Run();
         }
 
         private void OnResetClick(object sender, ItemClickEventArgs e)
@@ -334,7 +334,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.DeleteActive();
+            document.PasteActive();
         }
 
         private void OnCutClick(object sender, ItemClickEventArgs e)
@@ -344,7 +344,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.CopyActive();
+            document.CutActive();
         }
 
         private void OnCopyClick(object sender, ItemClickEventArgs e)
@@ -354,7 +354,7 @@ namespace App.Shell
             {
                 return;
             }
-            document.PasteActive();
+            document.CopyActive();
         }
 
         private void OnBeforeBackstageShow(object sender, EventArgs e)
@@ -443,14 +443,13 @@ namespace App.Shell
         /// </summary>
         private void OnFormDragDrop(object sender, DragEventArgs e)
         {
-            string[] extensions = e.Data.GetData(DataFormats.FileDrop) as string[];
-            if (extensions == null || extensions.Length > 1)
+            string[] files = e.Data.GetData(DataFormats.FileDrop) as string[];
+            if (files == null || files.Length > 1)
             {
                 return;
             }
 
-            string path = extensions.First();
-            OpenFile(path);
+            OpenFile(files.First());
         }
 
         /// <summary>

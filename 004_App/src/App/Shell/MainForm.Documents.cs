@@ -89,7 +89,7 @@ namespace App.Shell
 
         private void AddNavImages()
         {
-            navImages.Images.AddRange(new Image[] { Resources2.GetLogoBitmap(), Resources2.GetIconBitmap() });
+            navImages.Images.AddRange(new Image[] { Resources.GetLibraryBitmap(), Resources.GetCatalogBitmap() });
         }
 
         /// <summary>
@@ -112,8 +112,7 @@ namespace App.Shell
 
         private void OpenDocument(SettingsFile settings, string path)
         {
-            PlainDocument controlCheckout = new PlainDocument(this, settings);
-            AddDocument(settings, path, controlCheckout, Flag.Document);
+            AddDocument(settings, path, new PlainDocument(this, settings), Flag.Document);
         }
 
         private void NewTester()
@@ -123,8 +122,7 @@ namespace App.Shell
 
         private void OpenTester(SettingsFile settings, string path)
         {
-            RegexTesterPanel controlScratch = new RegexTesterPanel(this, settings);
-            AddDocument(settings, path, controlScratch, Flag.Tester);
+            AddDocument(settings, path, new RegexTesterPanel(this, settings), Flag.Tester);
         }
 
         private void NewExplorer()
@@ -134,8 +132,7 @@ namespace App.Shell
 
         private void OpenExplorer(SettingsFile settings, string path)
         {
-            MatchExplorer controlSearch = new MatchExplorer(this, settings);
-            AddDocument(settings, path, controlSearch, Flag.Explorer);
+            AddDocument(settings, path, new MatchExplorer(this, settings), Flag.Explorer);
         }
 
         /// <summary>
@@ -153,22 +150,22 @@ namespace App.Shell
                 if (settings == null)
                 {
                     // Throws KeyNotFoundException if documentCounters has no entry for kind.
-                    int int32 = documentCounters[kind] + 1;
-                    string str = string.Empty;
+                    int number = documentCounters[kind] + 1;
+                    string kindName = string.Empty;
                     switch (kind)
                     {
                         case Flag.Document:
-                            str = StringTable.GetCachedString042();
+                            kindName = StringTable.GetCachedString042();
                             break;
                         case Flag.Tester:
-                            str = StringTable.GetCachedString043();
+                            kindName = StringTable.GetCachedString043();
                             break;
                         case Flag.Explorer:
-                            str = StringTable.GetCachedString044();
+                            kindName = StringTable.GetCachedString044();
                             break;
                     }
-                    document.Caption = string.Format(StringTable.GetCachedString389(), str, int32);
-                    documentCounters[kind] = int32;
+                    document.Caption = string.Format(StringTable.GetCachedString389(), kindName, number);
+                    documentCounters[kind] = number;
                 }
                 else
                 {
@@ -197,7 +194,7 @@ namespace App.Shell
             if (config.General.WindowSizePosition.Enabled &&
                 IsScreenAvailable(config.General.WindowSizePosition.Screen) == true)
             {
-                FormWindowState ast = (FormWindowState)Enum.Parse(typeof(FormWindowState),
+                FormWindowState state = (FormWindowState)Enum.Parse(typeof(FormWindowState),
                     config.General.WindowSizePosition.State);
 
                 StartPosition = FormStartPosition.Manual;
@@ -205,9 +202,9 @@ namespace App.Shell
                 Size = new Size(config.General.WindowSizePosition.Width, config.General.WindowSizePosition.Height);
                 // Normal is already the default state, so only Maximized or Minimized need to be
                 // applied.
-                if (ast != FormWindowState.Normal)
+                if (state != FormWindowState.Normal)
                 {
-                    WindowState = ast;
+                    WindowState = state;
                 }
             }
 
@@ -264,24 +261,24 @@ namespace App.Shell
         /// Opened as a modal dialog. It is disposed in finally, and the null check covers a
         /// constructor that throws.
         /// </summary>
-        private void ShowCopyOptions(NodeKind kind)
+        private void ShowCopyOptions(NodeKind mode)
         {
-            DocumentPanel config = GetActiveDocument();
-            if (config == null)
+            DocumentPanel document = GetActiveDocument();
+            if (document == null)
             {
                 return;
             }
 
-            CopyOptionsForm scriptEditor = null;
+            CopyOptionsForm dialog = null;
 
             try
             {
-                scriptEditor = new CopyOptionsForm(this, config, kind);
-                scriptEditor.ShowDialog();
+                dialog = new CopyOptionsForm(this, document, mode);
+                dialog.ShowDialog();
             }
             finally
             {
-                scriptEditor?.Dispose();
+                dialog?.Dispose();
                 GC.Collect();
             }
         }

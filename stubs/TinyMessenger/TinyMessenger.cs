@@ -1,5 +1,5 @@
 // Stand-in for TinyMessenger (ITinyMessage, ITinyMessengerHub, TinyMessengerHub, TinyMessageSubscriptionToken),
-// which no registry serves: a thread-safe publish/subscribe hub with only the members 004_App calls.
+// which no registry serves: a thread-safe publish/subscribe hub with only the members the program calls.
 using System;
 using System.Collections.Generic;
 

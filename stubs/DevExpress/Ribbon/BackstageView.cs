@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.BackstageViewControl and its items, client control and ItemClick
-// event types (DevExpress is not served by any registry): the members 004_App calls.
+// event types (DevExpress is not served by any registry): the members the program calls.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

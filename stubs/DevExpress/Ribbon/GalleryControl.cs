@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.GalleryControl, its gallery, client, groups, items, ItemClick event
-// types, GallerySizeMode and the Gallery enums (DevExpress is not served by any registry): the members 004_App
+// types, GallerySizeMode and the Gallery enums (DevExpress is not served by any registry): the members the program
 // calls.
 using System;
 using System.Collections.Generic;

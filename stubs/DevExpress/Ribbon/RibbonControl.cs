@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonControl, its quick-access toolbar, RibbonControlStyle and
-// RibbonItemStyles (DevExpress is not served by any registry): the members 004_App calls, built on
+// RibbonItemStyles (DevExpress is not served by any registry): the members the program calls, built on
 // System.Windows.Forms.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonForm (DevExpress is not served by any registry): the members
-// 004_App's BaseForm needs.
+// the program's BaseForm needs.
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonPage and RibbonPageGroup (DevExpress is not served by any
-// registry): the members 004_App calls, and the view that lays out a group's buttons.
+// registry): the members the program calls, and the view that lays out a group's buttons.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

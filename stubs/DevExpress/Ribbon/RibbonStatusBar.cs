@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonStatusBar (DevExpress is not served by any registry): the
-// members 004_App calls.
+// members the program calls.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

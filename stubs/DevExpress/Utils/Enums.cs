@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils enums (DevExpress is not served by any registry): only the values 004_App uses.
+// Stand-in for DevExpress.Utils enums (DevExpress is not served by any registry): only the values the program uses.
 namespace DevExpress.Utils
 {
     /// <summary>A three-state switch: Default leaves the control's own choice.</summary>

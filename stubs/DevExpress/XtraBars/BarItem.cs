@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.BarItem, its image options, BarShortcut and the ItemClick event types
-// (DevExpress is not served by any registry): the members 004_App calls, shown by the ribbon, status bar and menus.
+// (DevExpress is not served by any registry): the members the program calls, shown by the ribbon, status bar and menus.
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars item links: the ItemLinks collections of menus, ribbon groups and the
-// status bar, and LinkPersistInfo (DevExpress is not served by any registry): the members 004_App calls.
+// status bar, and LinkPersistInfo (DevExpress is not served by any registry): the members the program calls.
 using System.Collections.Generic;
 
 namespace DevExpress.XtraBars

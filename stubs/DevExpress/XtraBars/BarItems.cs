@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.BarButtonItem, BarCheckItem, BarStaticItem and BarButtonStyle
-// (DevExpress is not served by any registry): the members 004_App calls.
+// (DevExpress is not served by any registry): the members the program calls.
 namespace DevExpress.XtraBars
 {
     /// <summary>How a button item is drawn: DropDown adds an arrow and opens DropDownControl.</summary>

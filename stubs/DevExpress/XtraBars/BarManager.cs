@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars.BarManager and its OptionsLayout (DevExpress is not served by any registry):
-// the members 004_App calls, and the shortcut handling that bar managers and ribbons share.
+// the members the program calls, and the shortcut handling that bar managers and ribbons share.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraBars.PopupMenu (DevExpress is not served by any registry): the members 004_App
+// Stand-in for DevExpress.XtraBars.PopupMenu (DevExpress is not served by any registry): the members the program
 // calls, shown as a System.Windows.Forms context menu.
 using System.Collections.Generic;
 using System.ComponentModel;

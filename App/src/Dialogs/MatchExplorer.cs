@@ -14,12 +14,12 @@ namespace Dialogs
 		/// that state after the constructor has cleared it.
 		/// </summary>
 		private readonly bool restoreDirty;
-		private bool h_recover_stash;
+		private bool firstActivation;
 		private bool verticalsplitcontainer_should_resize;
-		private CodeEditorControl hactivecontrol;
+		private CodeEditorControl activeEditor;
 
 		/// <summary>the pattern editor</summary>
-		public CodeEditorControl ExpressionBox => hregex;
+		public CodeEditorControl ExpressionBox => patternBox;
 
 		/// <summary></summary>
 		public MatchExplorer () { InitializeComponent (); }
@@ -33,15 +33,15 @@ namespace Dialogs
             HostView.MatchesFound += OnMatchesFound;
             HostView.MatchFailed += OnMatchFailed;
             restoreDirty = false;
-            h_recover_stash = true;
+            firstActivation = true;
             verticalsplitcontainer_should_resize = true;
-            hactivecontrol = hregex;
+            activeEditor = patternBox;
             if (instance != null)
             {
                 this.restoreDirty = instance.IsDirty;
-                hregex.Text = instance.Title;
-                hregex.SelectRange (0, hregex.Text.Length);
-                patternEditor.Text = instance.Description;
+                patternBox.Text = instance.Title;
+                patternBox.SelectRange (0, patternBox.Text.Length);
+                inputBox.Text = instance.Description;
                 RestoreOptions (instance.Options);
                 // Loading the fields above fires the changed handlers, which mark the panel dirty;
                 // this clears that so a freshly restored session starts clean.
@@ -65,7 +65,7 @@ namespace Dialogs
 
         public override void Run ()
         {
-            HostView.Run (hregex.Text, patternEditor.Text, HostToolbar.GetRegexOptions ());
+            HostView.Run (patternBox.Text, inputBox.Text, HostToolbar.GetRegexOptions ());
         } //Run
 
         public override void ResetDirty ()
@@ -74,15 +74,15 @@ namespace Dialogs
             // base class clears the dirty state, so the flag is cleared only after the save call
             // returns.
             var file = CreateSettings (Flag.MatchTest);
-            file.Title = hregex.Text;
-            file.Description = patternEditor.Text;
+            file.Title = patternBox.Text;
+            file.Description = inputBox.Text;
             file.SaveToFile (FilePath);
             base.ResetDirty ();
         } //ResetDirty
 
         public override void InsertText (string text)
         {
-            InsertAtCaret (hregex, text);
+            InsertAtCaret (patternBox, text);
         } //InsertText
 
         public override void OnClosing () { }
@@ -99,7 +99,7 @@ namespace Dialogs
             SetSourceName (string.Concat (StringTable.GetCachedString465 (), message));
         } //OnMatchFailed
 
-        void tbinput_Load(object sender, System.EventArgs e)
+        void MatchExplorer_Load(object sender, System.EventArgs e)
 		{
             horizontalsplittercontainer.Dock = DockStyle.Fill;
             tabpane.SelectedPage = tabnavigationpage4;
@@ -119,9 +119,9 @@ namespace Dialogs
             panel1.BackColor = ColorHelper.GetSeparatorColor (Host.LookAndFeel);
             panel7.Height = 1;
             panel7.BackColor = ColorHelper.GetSeparatorColor (Host.LookAndFeel);
-            patternEditor.SyntaxHighlightingEnabled = false;
-            patternEditor.BracketsVisible = false;
-		} //tbinput_Load
+            inputBox.SyntaxHighlightingEnabled = false;
+            inputBox.BracketsVisible = false;
+		} //MatchExplorer_Load
 
 		void TabTestResized(object sender, System.EventArgs e)
 		{
@@ -139,7 +139,7 @@ namespace Dialogs
 		/// <summary>selects the text of the chosen tree node in the input editor</summary>
 		/// <param name="sender">unused</param>
 		/// <param name="tv">node whose tag holds a match, group or capture</param>
-		void ItemsheadSelected (object sender, TreeViewEventArgs tv)
+		void view_testtreeview_AfterSelect (object sender, TreeViewEventArgs tv)
 		{
 		    // Nodes without a Match, Group or Capture tag select nothing.
 		    if (tv == null || tv.Node == null || tv.Node.Tag == null)
@@ -166,23 +166,23 @@ namespace Dialogs
 			else
 				return; //other types not considered for this app
 
-			patternEditor.Focus ();
-            patternEditor.SelectRange (index, length);
-		} //ItemsheadSelected 
+			inputBox.Focus ();
+            inputBox.SelectRange (index, length);
+		} //view_testtreeview_AfterSelect 
 
-		void tbinput_Enter (object sender, EventArgs e)
+		void patternBox_Enter (object sender, EventArgs e)
 		{
-		    hactivecontrol = hregex;
-		} //tbinput_Enter
+		    activeEditor = patternBox;
+		} //patternBox_Enter
 
-		void houtput_Enter (object sender, EventArgs e)
+		void inputBox_Enter (object sender, EventArgs e)
 		{
-		    hactivecontrol = patternEditor;
-		} //houtput_Enter
+		    activeEditor = inputBox;
+		} //inputBox_Enter
 
-        void tbinput_TextChanged (object sender, EventArgs e) { SetDirty (true); }
+        void patternBox_TextChanged (object sender, EventArgs e) { SetDirty (true); }
 
-		void htest_TextChanged (object sender, EventArgs e) { SetDirty (true); }
+		void inputBox_TextChanged (object sender, EventArgs e) { SetDirty (true); }
 
 		public override bool ShouldCancelClose
 		{
@@ -190,7 +190,7 @@ namespace Dialogs
 			{
 				// An empty or whitespace-only pattern never counts as unsaved work, so closing
 				// asks nothing.
-				if (string.IsNullOrWhiteSpace (hregex.Text))
+				if (string.IsNullOrWhiteSpace (patternBox.Text))
 					return false;
 				return !HostView.ConfirmOnClose ();
 			}
@@ -198,19 +198,19 @@ namespace Dialogs
 
 		private void ActivateEditor ()
 		{
-			// Runs only on the first activation: h_recover_stash is cleared here, so a restored
+			// Runs only on the first activation: firstActivation is cleared here, so a restored
 			// dirty state is applied once and later activations only move focus.
-			if (h_recover_stash)
+			if (firstActivation)
 			{
-				h_recover_stash = false;
+				firstActivation = false;
 				if (restoreDirty)
 					SetDirty (restoreDirty);
 			}
-			// hactivecontrol holds whichever editor last got focus, so activation returns the user
+			// activeEditor holds whichever editor last got focus, so activation returns the user
 			// to it.
-			this.ActiveControl = hactivecontrol;
-			hactivecontrol?.Select ();
-			hactivecontrol?.Focus ();
+			this.ActiveControl = activeEditor;
+			activeEditor?.Select ();
+			activeEditor?.Focus ();
 		} //ActivateEditor
     } //class    
 } //namespace

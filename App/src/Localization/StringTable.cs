@@ -8,9 +8,9 @@ namespace Localization
     {
         public static string GetCachedString000() => "Unsupported copy mode: ";
         public static string GetCachedString001() => "panel";
-        public static string GetCachedString002() => "xmlCheckBox";
+        public static string GetCachedString002() => "plainFormCheckBox";
         public static string GetCachedString003() => "Plain form";
-        public static string GetCachedString004() => "ltrimCheckBox";
+        public static string GetCachedString004() => "optionsCheckBox";
         public static string GetCachedString005() => "Include options";
         public static string GetCachedString006() => "anchoredCheckBox";
         public static string GetCachedString007() => "Anchored";

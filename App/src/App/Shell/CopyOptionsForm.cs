@@ -17,25 +17,25 @@ namespace App.Shell
         /// arguments, but this formatter never reads it, so flag output is identical whether or not
         /// anchoring is requested.
         /// </summary>
-        public FlagTextFormatter(string value, OptionsToolbar captureOption, bool anchored)
+        public FlagTextFormatter(string value, OptionsToolbar optionsToolbar, bool anchored)
         {
             this.value = value;
             // A null options reference means the flag suffix is left out entirely; every Format
             // method checks it before calling BuildFlags, which would otherwise dereference null.
-            options = captureOption;
+            options = optionsToolbar;
         }
 
         public override string FormatDetailedWithLink()
         {
             // The flag letters are wrapped in the same text that Escape rewrites, so they are
             // added after the value is escaped and are not themselves altered by it.
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString249() + BuildFlags() + StringTable.GetCachedString216();
 
             return string.Format(
                 FormatTemplates.FlagDetailedWithLink(),
-                Escape(value), strCaptures);
+                Escape(value), strOptions);
         }
 
         /// <summary>
@@ -44,57 +44,57 @@ namespace App.Shell
         /// </summary>
         public override string FormatDetailed()
         {
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 BuildFlags();
 
             return string.Format(
                 FormatTemplates.FlagDetailed(),
-                value, strCaptures);
+                value, strOptions);
         }
 
         public override string FormatSummaryWithLink()
         {
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString249() + BuildFlags() + StringTable.GetCachedString216();
 
             return string.Format(
                 FormatTemplates.FlagSummaryWithLink(),
-                Escape(value), strCaptures);
+                Escape(value), strOptions);
         }
 
         public override string FormatSummary()
         {
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 BuildFlags();
 
             return string.Format(
                 FormatTemplates.FlagSummary(),
-                value, strCaptures);
+                value, strOptions);
         }
 
         public override string FormatCompactWithLink()
         {
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString249() + BuildFlags() + StringTable.GetCachedString216();
 
             return string.Format(
                 FormatTemplates.FlagCompactWithLink(),
-                Escape(value), strCaptures);
+                Escape(value), strOptions);
         }
 
         public override string FormatCompact()
         {
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 BuildFlags();
 
             return string.Format(
                 FormatTemplates.FlagCompact(),
-                value, strCaptures);
+                value, strOptions);
         }
 
         /// <summary>
@@ -117,20 +117,20 @@ namespace App.Shell
         /// </summary>
         private string BuildFlags()
         {
-            string strCaptures = string.Empty;
+            string strOptions = string.Empty;
 
             if (options.IsIgnoreCase())
-                strCaptures += StringTable.GetCachedString253();
+                strOptions += StringTable.GetCachedString253();
             if (options.IsMultiline())
-                strCaptures += StringTable.GetCachedString254();
+                strOptions += StringTable.GetCachedString254();
             if (options.IsSingleline())
-                strCaptures += StringTable.GetCachedString255();
+                strOptions += StringTable.GetCachedString255();
             if (options.IsExplicitCapture())
-                strCaptures += StringTable.GetCachedString256();
+                strOptions += StringTable.GetCachedString256();
             if (options.IsIgnorePatternWhitespace())
-                strCaptures += StringTable.GetCachedString257();
+                strOptions += StringTable.GetCachedString257();
 
-            return strCaptures;
+            return strOptions;
         }
     }
 
@@ -139,10 +139,10 @@ namespace App.Shell
         private readonly string value;
         private readonly bool anchored;
 
-        public DelimitedTextFormatter(string value, OptionsToolbar captureOption, bool anchored)
+        public DelimitedTextFormatter(string value, OptionsToolbar optionsToolbar, bool anchored)
         {
             this.value = value;
-            options = captureOption;
+            options = optionsToolbar;
             this.anchored = anchored;
         }
 
@@ -156,13 +156,13 @@ namespace App.Shell
 
             // When options are present the separator is always written before the list, which is
             // RegexOptions.None when no option is set.
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
 
             return string.Format(
                 FormatTemplates.DelimitedDetailedWithLink(),
-                strStart, Escape(value), strCaptures);
+                strStart, Escape(value), strOptions);
         }
 
         public override string FormatDetailed()
@@ -171,13 +171,13 @@ namespace App.Shell
                 StringTable.GetCachedString258() :
                 string.Empty;
 
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
 
             return string.Format(
                 FormatTemplates.DelimitedDetailed(),
-                strStart, Escape(value), strCaptures);
+                strStart, Escape(value), strOptions);
         }
 
         public override string FormatSummaryWithLink()
@@ -186,13 +186,13 @@ namespace App.Shell
                 StringTable.GetCachedString258() :
                 string.Empty;
 
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
 
             return string.Format(
                 FormatTemplates.DelimitedSummaryWithLink(),
-                strStart, Escape(value), strCaptures);
+                strStart, Escape(value), strOptions);
         }
 
         public override string FormatSummary()
@@ -201,13 +201,13 @@ namespace App.Shell
                 StringTable.GetCachedString258() :
                 string.Empty;
 
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
 
             return string.Format(
                 FormatTemplates.DelimitedSummary(),
-                strStart, Escape(value), strCaptures);
+                strStart, Escape(value), strOptions);
         }
 
         public override string FormatCompactWithLink()
@@ -216,13 +216,13 @@ namespace App.Shell
                 StringTable.GetCachedString258() :
                 string.Empty;
 
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
 
             return string.Format(
                 FormatTemplates.DelimitedCompactWithLink(),
-                strStart, Escape(value), strCaptures);
+                strStart, Escape(value), strOptions);
         }
 
         public override string FormatCompact()
@@ -231,13 +231,13 @@ namespace App.Shell
                 StringTable.GetCachedString258() :
                 string.Empty;
 
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
 
             return string.Format(
                 FormatTemplates.DelimitedCompact(),
-                strStart, Escape(value), strCaptures);
+                strStart, Escape(value), strOptions);
         }
 
         /// <summary>
@@ -306,9 +306,9 @@ namespace App.Shell
         private DevExpress.XtraEditors.PanelControl panel;
         private TextBox textBox;
         private Panel toolStrip;
-        private DevExpress.XtraEditors.CheckEdit ltrimCheckBox;
+        private DevExpress.XtraEditors.CheckEdit optionsCheckBox;
         private DevExpress.XtraEditors.CheckEdit anchoredCheckBox;
-        private DevExpress.XtraEditors.CheckEdit xmlCheckBox;
+        private DevExpress.XtraEditors.CheckEdit plainFormCheckBox;
 
         public CopyOptionsForm()
         {
@@ -384,14 +384,14 @@ namespace App.Shell
         private void FormatLiteral()
         {
             // Unchecked selects the WithLink variants; checked selects the plain ones.
-            if (!xmlCheckBox.Checked)
+            if (!plainFormCheckBox.Checked)
             {
                 if (document is PlainDocument)
                 {
                     PlainDocument control = (PlainDocument)document;
                     LiteralTextFormatter t = new LiteralTextFormatter(
                         control.TextEditor.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatDetailedWithLink();
@@ -401,7 +401,7 @@ namespace App.Shell
                     RegexTesterPanel control = (RegexTesterPanel)document;
                     LiteralTextFormatter t = new LiteralTextFormatter(
                         control.PatternBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatSummaryWithLink();
@@ -411,7 +411,7 @@ namespace App.Shell
                     MatchExplorer control = (MatchExplorer)document;
                     LiteralTextFormatter t = new LiteralTextFormatter(
                         control.ExpressionBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatCompactWithLink();
@@ -424,7 +424,7 @@ namespace App.Shell
                     PlainDocument control = (PlainDocument)document;
                     LiteralTextFormatter t = new LiteralTextFormatter(
                         control.TextEditor.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatDetailed();
@@ -434,7 +434,7 @@ namespace App.Shell
                     RegexTesterPanel control = (RegexTesterPanel)document;
                     LiteralTextFormatter t = new LiteralTextFormatter(
                         control.PatternBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatSummary();
@@ -444,7 +444,7 @@ namespace App.Shell
                     MatchExplorer control = (MatchExplorer)document;
                     LiteralTextFormatter t = new LiteralTextFormatter(
                         control.ExpressionBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatCompact();
@@ -454,14 +454,14 @@ namespace App.Shell
 
         private void FormatDelimited()
         {
-            if (!xmlCheckBox.Checked)
+            if (!plainFormCheckBox.Checked)
             {
                 if (document is PlainDocument)
                 {
                     PlainDocument control = (PlainDocument)document;
                     DelimitedTextFormatter t = new DelimitedTextFormatter(
                         control.TextEditor.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatDetailedWithLink();
@@ -471,7 +471,7 @@ namespace App.Shell
                     RegexTesterPanel control = (RegexTesterPanel)document;
                     DelimitedTextFormatter t = new DelimitedTextFormatter(
                         control.PatternBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatSummaryWithLink();
@@ -481,7 +481,7 @@ namespace App.Shell
                     MatchExplorer control = (MatchExplorer)document;
                     DelimitedTextFormatter t = new DelimitedTextFormatter(
                         control.ExpressionBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatCompactWithLink();
@@ -494,7 +494,7 @@ namespace App.Shell
                     PlainDocument control = (PlainDocument)document;
                     DelimitedTextFormatter t = new DelimitedTextFormatter(
                         control.TextEditor.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatDetailed();
@@ -504,7 +504,7 @@ namespace App.Shell
                     RegexTesterPanel control = (RegexTesterPanel)document;
                     DelimitedTextFormatter t = new DelimitedTextFormatter(
                         control.PatternBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatSummary();
@@ -514,7 +514,7 @@ namespace App.Shell
                     MatchExplorer control = (MatchExplorer)document;
                     DelimitedTextFormatter t = new DelimitedTextFormatter(
                         control.ExpressionBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatCompact();
@@ -524,14 +524,14 @@ namespace App.Shell
 
         private void FormatFlags()
         {
-            if (!xmlCheckBox.Checked)
+            if (!plainFormCheckBox.Checked)
             {
                 if (document is PlainDocument)
                 {
                     PlainDocument control = (PlainDocument)document;
                     FlagTextFormatter t = new FlagTextFormatter(
                         control.TextEditor.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatDetailedWithLink();
@@ -541,7 +541,7 @@ namespace App.Shell
                     RegexTesterPanel control = (RegexTesterPanel)document;
                     FlagTextFormatter t = new FlagTextFormatter(
                         control.PatternBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatSummaryWithLink();
@@ -551,7 +551,7 @@ namespace App.Shell
                     MatchExplorer control = (MatchExplorer)document;
                     FlagTextFormatter t = new FlagTextFormatter(
                         control.ExpressionBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatCompactWithLink();
@@ -564,7 +564,7 @@ namespace App.Shell
                     PlainDocument control = (PlainDocument)document;
                     FlagTextFormatter t = new FlagTextFormatter(
                         control.TextEditor.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatDetailed();
@@ -574,7 +574,7 @@ namespace App.Shell
                     RegexTesterPanel control = (RegexTesterPanel)document;
                     FlagTextFormatter t = new FlagTextFormatter(
                         control.PatternBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatSummary();
@@ -584,7 +584,7 @@ namespace App.Shell
                     MatchExplorer control = (MatchExplorer)document;
                     FlagTextFormatter t = new FlagTextFormatter(
                         control.ExpressionBox.Text,
-                        (ltrimCheckBox.Checked) ? control.HostToolbar : null,
+                        (optionsCheckBox.Checked) ? control.HostToolbar : null,
                         anchoredCheckBox.Checked);
 
                     textBox.Text = t.FormatCompact();
@@ -606,21 +606,21 @@ namespace App.Shell
         private void InitializeComponent()
         {
             this.panel = new DevExpress.XtraEditors.PanelControl();
-            this.xmlCheckBox = new DevExpress.XtraEditors.CheckEdit();
-            this.ltrimCheckBox = new DevExpress.XtraEditors.CheckEdit();
+            this.plainFormCheckBox = new DevExpress.XtraEditors.CheckEdit();
+            this.optionsCheckBox = new DevExpress.XtraEditors.CheckEdit();
             this.anchoredCheckBox = new DevExpress.XtraEditors.CheckEdit();
             this.textBox = new TextBox();
             this.toolStrip = new Panel();
             ((System.ComponentModel.ISupportInitialize)(this.panel)).BeginInit();
             this.panel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.xmlCheckBox.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ltrimCheckBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.plainFormCheckBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.optionsCheckBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.anchoredCheckBox.Properties)).BeginInit();
             this.SuspendLayout();
 
             this.panel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panel.Controls.Add(this.xmlCheckBox);
-            this.panel.Controls.Add(this.ltrimCheckBox);
+            this.panel.Controls.Add(this.plainFormCheckBox);
+            this.panel.Controls.Add(this.optionsCheckBox);
             this.panel.Controls.Add(this.anchoredCheckBox);
             this.panel.Dock = DockStyle.Bottom;
             this.panel.Location = new Point(0, 107);
@@ -628,20 +628,20 @@ namespace App.Shell
             this.panel.Size = new Size(697, 34);
             this.panel.TabIndex = 0;
 
-            this.xmlCheckBox.Location = new Point(8, 8);
-            this.xmlCheckBox.Name = StringTable.GetCachedString002();
-            this.xmlCheckBox.Properties.Caption = StringTable.GetCachedString003();
-            this.xmlCheckBox.Size = new Size(112, 19);
-            this.xmlCheckBox.TabIndex = 3;
-            this.xmlCheckBox.CheckedChanged += new EventHandler(this.OptionChanged);
+            this.plainFormCheckBox.Location = new Point(8, 8);
+            this.plainFormCheckBox.Name = StringTable.GetCachedString002();
+            this.plainFormCheckBox.Properties.Caption = StringTable.GetCachedString003();
+            this.plainFormCheckBox.Size = new Size(112, 19);
+            this.plainFormCheckBox.TabIndex = 3;
+            this.plainFormCheckBox.CheckedChanged += new EventHandler(this.OptionChanged);
 
-            this.ltrimCheckBox.EditValue = true;
-            this.ltrimCheckBox.Location = new Point(288, 8);
-            this.ltrimCheckBox.Name = StringTable.GetCachedString004();
-            this.ltrimCheckBox.Properties.Caption = StringTable.GetCachedString005();
-            this.ltrimCheckBox.Size = new Size(96, 19);
-            this.ltrimCheckBox.TabIndex = 1;
-            this.ltrimCheckBox.CheckedChanged += new EventHandler(this.OptionChanged);
+            this.optionsCheckBox.EditValue = true;
+            this.optionsCheckBox.Location = new Point(288, 8);
+            this.optionsCheckBox.Name = StringTable.GetCachedString004();
+            this.optionsCheckBox.Properties.Caption = StringTable.GetCachedString005();
+            this.optionsCheckBox.Size = new Size(96, 19);
+            this.optionsCheckBox.TabIndex = 1;
+            this.optionsCheckBox.CheckedChanged += new EventHandler(this.OptionChanged);
 
             this.anchoredCheckBox.Location = new Point(144, 8);
             this.anchoredCheckBox.Name = StringTable.GetCachedString006();
@@ -684,8 +684,8 @@ namespace App.Shell
             this.Load += new EventHandler(this.FormLoad);
             ((System.ComponentModel.ISupportInitialize)(this.panel)).EndInit();
             this.panel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.xmlCheckBox.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ltrimCheckBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.plainFormCheckBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.optionsCheckBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.anchoredCheckBox.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

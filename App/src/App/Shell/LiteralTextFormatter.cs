@@ -11,10 +11,10 @@ namespace App.Shell
         private readonly string value;
         private readonly bool anchored;
 
-        public LiteralTextFormatter(string value, OptionsToolbar captureOption, bool anchored)
+        public LiteralTextFormatter(string value, OptionsToolbar optionsToolbar, bool anchored)
         {
             this.value = value;
-            options = captureOption;
+            options = optionsToolbar;
             this.anchored = anchored;
         }
 
@@ -31,11 +31,11 @@ namespace App.Shell
                 StringTable.GetCachedString258() :
                 string.Empty;
 
-            string strCaptures = options == null ?
+            string strOptions = options == null ?
                 string.Empty :
                 StringTable.GetCachedString259() + BuildOptions();
 
-            return string.Format(template, strStart, Escape(value), strCaptures);
+            return string.Format(template, strStart, Escape(value), strOptions);
         }
 
         /// <summary>

@@ -91,7 +91,7 @@ namespace Dialogs
         {
             SetSourceName (string.Concat (StringTable.GetCachedString463 (), elapsed.TotalMilliseconds.ToString (), StringTable.GetCachedString464 ()));
             view_testtreeview.ShowMatches (matches, groupNames);
-            disclaimer_textbox.Text = string.Join (StringTable.GetCachedString490 (), lines);
+            lines_textbox.Text = string.Join (StringTable.GetCachedString490 (), lines);
         } //OnMatchesFound
 
         private void OnMatchFailed (DocumentView view, string message)

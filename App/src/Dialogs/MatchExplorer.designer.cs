@@ -34,7 +34,7 @@ namespace Dialogs {
             this.tabnavigationpage4 = new DevExpress.XtraBars.Navigation.TabNavigationPage();
             this.view_testtreeview = new App.Shell.MatchTreeView();
             this.tabnavigationpage5 = new DevExpress.XtraBars.Navigation.TabNavigationPage();
-            this.disclaimer_textbox = new System.Windows.Forms.TextBox();
+            this.lines_textbox = new System.Windows.Forms.TextBox();
             this.panel2 = new System.Windows.Forms.Panel();
             this.horizontalsplittercontainer.BeginInit();
 			this.horizontalsplittercontainer.SuspendLayout();
@@ -210,22 +210,22 @@ namespace Dialogs {
             this.view_testtreeview.AfterSelect += new System.Windows.Forms.TreeViewEventHandler (this.view_testtreeview_AfterSelect);
             this.tabnavigationpage5.BackgroundPadding = new System.Windows.Forms.Padding(0);
             this.tabnavigationpage5.Caption = StringTable.GetCachedString510();
-            this.tabnavigationpage5.Controls.Add (this.disclaimer_textbox);
+            this.tabnavigationpage5.Controls.Add (this.lines_textbox);
             this.tabnavigationpage5.Name = StringTable.GetCachedString511();
             this.tabnavigationpage5.Size = new System.Drawing.Size (460, 511);
-            this.disclaimer_textbox.AcceptsReturn = true;
-            this.disclaimer_textbox.AcceptsTab = true;
-            this.disclaimer_textbox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.disclaimer_textbox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.disclaimer_textbox.Font = new System.Drawing.Font (StringTable.GetCachedString008(), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.disclaimer_textbox.Location = new System.Drawing.Point(0, 0);
-            this.disclaimer_textbox.Multiline = true;            
-            this.disclaimer_textbox.Name = StringTable.GetCachedString505();
-            this.disclaimer_textbox.ReadOnly = true;
-            this.disclaimer_textbox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.disclaimer_textbox.Size = new System.Drawing.Size(460, 511);
-            this.disclaimer_textbox.TabIndex = 0;
-            this.disclaimer_textbox.WordWrap = false;
+            this.lines_textbox.AcceptsReturn = true;
+            this.lines_textbox.AcceptsTab = true;
+            this.lines_textbox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.lines_textbox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lines_textbox.Font = new System.Drawing.Font (StringTable.GetCachedString008(), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lines_textbox.Location = new System.Drawing.Point(0, 0);
+            this.lines_textbox.Multiline = true;            
+            this.lines_textbox.Name = StringTable.GetCachedString505();
+            this.lines_textbox.ReadOnly = true;
+            this.lines_textbox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.lines_textbox.Size = new System.Drawing.Size(460, 511);
+            this.lines_textbox.TabIndex = 0;
+            this.lines_textbox.WordWrap = false;
             this.panel2.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel2.Location = new System.Drawing.Point(0, 0);
             this.panel2.Name = StringTable.GetCachedString488();
@@ -274,7 +274,7 @@ namespace Dialogs {
         private System.Windows.Forms.Panel panel2;        
         private DevExpress.XtraBars.Navigation.TabPane tabpane;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabnavigationpage4;
-        private System.Windows.Forms.TextBox disclaimer_textbox;
+        private System.Windows.Forms.TextBox lines_textbox;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabnavigationpage5;
 	} //class
 } //namespace

@@ -341,7 +341,7 @@ namespace Localization
         public static string GetCachedString501() => @"\r";
         public static string GetCachedString502() => "\n";
         public static string GetCachedString503() => @"\n";
-        public static string GetCachedString505() => "disclaimer_textbox";
+        public static string GetCachedString505() => "lines_textbox";
         public static string GetCachedString507() => "verticalsplitcontainer";
         public static string GetCachedString508() => "tabpane";
         public static string GetCachedString509() => "tabnavigationpage4";

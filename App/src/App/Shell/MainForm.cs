@@ -469,12 +469,12 @@ namespace App.Shell
 
             // Setting Checked raises CheckedChanged, which writes the same value back to the
             // active document's toolbar.
-            optionItem1.Checked = current.HostToolbar.GetOption1();
-            optionItem2.Checked = current.HostToolbar.GetOption2();
-            optionItem3.Checked = current.HostToolbar.GetOption3();
-            optionItem4.Checked = current.HostToolbar.GetOption4();
-            optionItem5.Checked = current.HostToolbar.GetOption5();
-            optionItem6.Checked = current.HostToolbar.GetOption6();
+            optionItem1.Checked = current.HostToolbar.IgnoreCase;
+            optionItem2.Checked = current.HostToolbar.Multiline;
+            optionItem3.Checked = current.HostToolbar.Singleline;
+            optionItem4.Checked = current.HostToolbar.ExplicitCapture;
+            optionItem5.Checked = current.HostToolbar.IgnorePatternWhitespace;
+            optionItem6.Checked = current.HostToolbar.EcmaScript;
         }
 
         /// <summary>
@@ -486,7 +486,7 @@ namespace App.Shell
             DocumentPanel current = GetActiveDocument();
             if (current != null)
             {
-                current.HostToolbar.SetOption1(optionItem1.Checked);
+                current.HostToolbar.IgnoreCase = optionItem1.Checked;
             }
         }
 
@@ -495,7 +495,7 @@ namespace App.Shell
             DocumentPanel current = GetActiveDocument();
             if (current != null)
             {
-                current.HostToolbar.SetOption2(optionItem2.Checked);
+                current.HostToolbar.Multiline = optionItem2.Checked;
             }
         }
 
@@ -504,7 +504,7 @@ namespace App.Shell
             DocumentPanel current = GetActiveDocument();
             if (current != null)
             {
-                current.HostToolbar.SetOption3(optionItem3.Checked);
+                current.HostToolbar.Singleline = optionItem3.Checked;
             }
         }
 
@@ -513,7 +513,7 @@ namespace App.Shell
             DocumentPanel current = GetActiveDocument();
             if (current != null)
             {
-                current.HostToolbar.SetOption4(optionItem4.Checked);
+                current.HostToolbar.ExplicitCapture = optionItem4.Checked;
             }
         }
 
@@ -522,7 +522,7 @@ namespace App.Shell
             DocumentPanel current = GetActiveDocument();
             if (current != null)
             {
-                current.HostToolbar.SetOption5(optionItem5.Checked);
+                current.HostToolbar.IgnorePatternWhitespace = optionItem5.Checked;
             }
         }
 
@@ -531,7 +531,7 @@ namespace App.Shell
             DocumentPanel current = GetActiveDocument();
             if (current != null)
             {
-                current.HostToolbar.SetOption6(optionItem6.Checked);
+                current.HostToolbar.EcmaScript = optionItem6.Checked;
             }
         }
     }

@@ -5,8 +5,7 @@ namespace App.Shell
 {
     /// <summary>
     /// The regex options of one document. The same six flags are reached as properties, as IsX()
-    /// tests and by their position in the Options menu (1 IgnoreCase, 2 Multiline, 3 Singleline,
-    /// 4 ExplicitCapture, 5 IgnorePatternWhitespace, 6 EcmaScript). Every change raises Changed.
+    /// tests. Every change raises Changed.
     /// </summary>
     public class OptionsToolbar
     {
@@ -35,20 +34,6 @@ namespace App.Shell
         public bool IsExplicitCapture() { return ExplicitCapture; }
         public bool IsIgnorePatternWhitespace() { return IgnorePatternWhitespace; }
         public bool IsCompiled() { return Get(RegexOptions.Compiled); }
-
-        public bool GetOption1() { return IgnoreCase; }
-        public bool GetOption2() { return Multiline; }
-        public bool GetOption3() { return Singleline; }
-        public bool GetOption4() { return ExplicitCapture; }
-        public bool GetOption5() { return IgnorePatternWhitespace; }
-        public bool GetOption6() { return EcmaScript; }
-
-        public void SetOption1(bool value) { IgnoreCase = value; }
-        public void SetOption2(bool value) { Multiline = value; }
-        public void SetOption3(bool value) { Singleline = value; }
-        public void SetOption4(bool value) { ExplicitCapture = value; }
-        public void SetOption5(bool value) { IgnorePatternWhitespace = value; }
-        public void SetOption6(bool value) { EcmaScript = value; }
 
         private bool Get(RegexOptions option)
         {
